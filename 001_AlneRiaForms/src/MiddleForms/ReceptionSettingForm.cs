@@ -1,0 +1,153 @@
+using System;
+using System.Windows.Forms;
+using AlneRia.Forms.SettingForms;
+using GarreTix_Manager_Common.Constant;
+using GarreTix_Manager_Common.Log;
+using GarreTix_Manager_Dao.Model;
+
+namespace AlneRia.Forms.MiddleForms
+{
+    public partial class ReceptionSettingForm : MiddleForm, IMiddleForm
+    {
+        public ReceptionSettingForm()
+        {
+            InitializeComponent();
+        }
+
+        private void ReceptionSettingForm_Load(object sender, EventArgs e)
+        {
+            // Only direct Panel children of pnlMain are wired, and only their direct Label and
+            // CheckBox children. A CheckBox gets both handlers, so one toggle click saves the
+            // setting and also opens its detail pane.
+            foreach (Control item in pnlMain.Controls)
+            {
+                if (item is Panel)
+                {
+                    item.Click += new EventHandler(ClickEvent);
+
+                    foreach (Control item2 in item.Controls)
+                    {
+                        if (item2 is Label)
+                        {
+                            item2.Click += new EventHandler(ClickEvent);
+                        }
+                        else if (item2 is CheckBox)
+                        {
+                            item2.Click += new EventHandler(ClickEvent);
+                            (item2 as CheckBox).CheckStateChanged += new EventHandler(Toggle_CheckedChanged);
+                        }
+                    }
+                }
+            }
+
+            // The new-patient option starts highlighted.
+            _currentPanel = pnl_NewReceptionUse;
+            _currentPanel.BackColor = Constants.Colors.hoverColor;
+        }
+
+        public void Toggle_CheckedChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // When the overlap check fails, this returns with no save, toast or error box.
+                if (!MainForm.GetEventOverlapNone(sender))
+                    return;
+
+                bool result = (sender as CheckBox).Checked;
+                string toastMessageText = "";
+
+                if (sender == this.toggle_NewReception_Use)
+                {
+                    if (result == true)
+                    {
+                        toastMessageText = Constants.ToastMessages.NewReceptionUseOn;
+                        // On maps to RepresentAndDetails and off maps to None, so the address type
+                        // is never left unset after this toggle.
+                        MainForm._setting.Reception.IsNewReceptionAddressType = GarreTix_Manager_Common.CommonType.IsNewReceptionAddressTypes.RepresentAndDetails;
+                    }
+                    else
+                    {
+                        toastMessageText = Constants.ToastMessages.NewReceptionUseOff;
+                        MainForm._setting.Reception.IsNewReceptionAddressType = GarreTix_Manager_Common.CommonType.IsNewReceptionAddressTypes.None;
+                    }
+                }
+                else if (sender == this.toggle_Subject_Use)
+                    toastMessageText = result == true ? Constants.ToastMessages.SubjectUseOn : Constants.ToastMessages.SubjectUseOff;
+                else if (sender == this.toggle_Questionnaire_Use)
+                    toastMessageText = result == true ? Constants.ToastMessages.QuestionnaireUseOn : Constants.ToastMessages.QuestionnaireUseOff;
+                else if (sender == this.toggle_TempReception_Use)
+                    toastMessageText = result == true ? Constants.ToastMessages.TempReceptionUseOn : Constants.ToastMessages.TempReceptionUseOff;
+                else if (sender == this.toggle_PatientMemo_Use)
+                    toastMessageText = result == true ? Constants.ToastMessages.PatientMemoUseOn : Constants.ToastMessages.PatientMemoUseOff;
+                else if (sender == this.toggle_SkipDirectSymptomInput_Use)
+                    toastMessageText = result == true ? Constants.ToastMessages.SkipDirectSymptomInputUseOn : Constants.ToastMessages.SkipDirectSymptomInputUseOff;
+
+                // What gets saved is whatever the first bound item holds. Only the new-patient
+                // toggle writes a setting in this method; the other toggles only pick a toast
+                // text.
+                MainForm._setting.Reception = bindingSource[0] as ReceptionSetting;
+
+                if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)
+                {
+                    MainForm.ToastMessageShow(sender, toastMessageText);
+                }
+                else
+                {
+                    var msgbox = new PopupForms.MessageBoxPopup();
+                    msgbox.Show(Constants.Messages.Errors.FailToSave, GarreTix_Manager_Common.CommonType.MessageBoxType.OK, "확인");
+                }
+            }
+            catch (Exception ex)
+            {
+                // The error is only logged; the user sees neither a toast nor an error box.
+                LogService.Instance.Error(ex);
+            }
+
+        }
+
+        public void ClickEvent(object sender, EventArgs e)
+        {
+            // A new LabelForm is built on every click, even when the chosen option uses its own
+            // form.
+            _lblForm = new LabelForm();
+            // _currentForm must already hold a form when a click arrives, because it is disposed
+            // before its replacement is chosen.
+            _currentForm.Dispose();
+
+            if (sender == lbl_NewReceptionUse || sender == pnl_NewReceptionUse || sender == toggle_NewReception_Use)
+                _currentForm = new NewReceptionForm();
+            else if (sender == lbl_Subject_Use || sender == pnl_Subject_Use || sender == toggle_Subject_Use)
+                _currentForm = new SubjectForm();
+            else if (sender == lbl_Questionnaire_Use || sender == pnl_Questionnaire_Use || sender == toggle_Questionnaire_Use)
+                _currentForm = new QuestionnaireSettingForm();
+            else if (sender == lbl_TempReception_Use || sender == pnl_TempReception_Use || sender == toggle_TempReception_Use)
+            {
+                // Options with no form of their own show a LabelForm with a fixed title and text.
+                _lblForm.Content = Constants.Labels.Content.TempReceptionUse;
+                _lblForm.Title = Constants.Labels.Title.TempReceptionUse;
+                _currentForm = _lblForm;
+            }
+            else if (sender == lbl_PatientMemo_Use || sender == pnl_PatientMemo_Use || sender == toggle_PatientMemo_Use)
+            {
+                _lblForm.Content = Constants.Labels.Content.PatientMemoUse;
+                _lblForm.Title = Constants.Labels.Title.PatientMemoUse;
+                _currentForm = _lblForm;
+            }
+            else if (sender == lbl_Default_Reception_Method || sender == pnl_Default_Reception_Method)
+            {
+                // This option has no toggle, so only its label or panel opens it.
+                _currentForm = new DefaultReceptionMethodForm();
+            }
+            else if (sender == lbl_SkipDirectSymptomInput_Use || sender == pnl_SkipDirectSymptomInput_Use || sender == toggle_SkipDirectSymptomInput_Use)
+            {
+                _lblForm.Content = Constants.Labels.Content.SkipDirectSymptomInputUse;
+                _lblForm.Title = Constants.Labels.Title.SkipDirectSymptomInputUse;
+                _currentForm = _lblForm;
+            }
+
+            // The highlight moves to the clicked row before the detail pane is swapped.
+            CurrentPanelSetting(sender);
+            SubFormChange(_currentForm);
+        }
+    }
+}
