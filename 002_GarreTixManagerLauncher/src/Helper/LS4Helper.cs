@@ -19,7 +19,7 @@ public class LS4Helper
     /// its 1024 characters.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("appinterface.dll", EntryPoint = "fctSendMessageAutomation",
-        CharSet = System.Runtime.InteropServices.CharSet.Auto, SetLastError = true,
+        CharSet = System.Runtime.InteropServices.CharSet.Unicode, SetLastError = true,
         CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
     private static extern int SendMessageAutomation(ushort mCommand, string mParams, char[] mReturnValue);
 
