@@ -85,17 +85,38 @@ public class LauncherTests
     }
 
     [Fact]
-    public void Launcher_UpdatesFromServer_ReportsFailedStartWithoutAlneRia()
+    public void Launcher_UpdatesFromServer_StartsAlneRiaWithTwoEmptyArguments()
     {
         Assert.Equal(Step3 + " " + Literals.Skip, RunLauncher(out _)[2]);
+        KillAlneRia();
 
         File.WriteAllText(Path.Combine(Server, "tool.txt"), "new");
+        _toolReg.SetValue(Literals.Registry.InstallPath, AppDomain.CurrentDomain.BaseDirectory);
+        _toolReg.Flush();
         string s = " " + Literals.Success;
-        Assert.Equal(new[] { Step1 + s, Step2 + s, Step3 + s, Step4 + s, Step5 + s, Step6 + " " + Literals.Failure, Step7 + s },
+        Assert.Equal(new[] { Step1 + s, Step2 + s, Step3 + s, Step4 + s, Step5 + s, Step6 + s, Step7 + s },
                      RunLauncher(out int exitCode));
         Assert.Equal("new", File.ReadAllText(Path.Combine(AgentInstallPath, "tool.txt")));
-        Assert.NotEqual(KidminLauncherExitCode.Success, Recorded("result_code"));
-        Assert.Equal(Recorded("result_code"), Convert.ToString(exitCode));
+        Assert.Equal(KidminLauncherExitCode.Success, Recorded("result_code"));
+        Assert.Equal(0, exitCode);
+        Assert.EndsWith(Programs.ExecutableName + "\0\0\0", KillAlneRia());
+    }
+
+    /// <summary>
+    /// Ends the AlneRia that the launcher started and gives its command line, arguments separated by "\0".
+    /// </summary>
+    private static string KillAlneRia()
+    {
+        foreach (string process in Directory.GetDirectories("/proc"))
+        {
+            string commandLine = File.Exists(process + "/cmdline") ? File.ReadAllText(process + "/cmdline") : "";
+            if (commandLine.Contains(Programs.ExecutableName) && int.TryParse(Path.GetFileName(process), out int id))
+            {
+                System.Diagnostics.Process.GetProcessById(id).Kill();
+                return commandLine;
+            }
+        }
+        return null;
     }
 
     [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using AlneRia.MenuManagement;
 using GarreTix_Manager_Business.DI;
 using GarreTix_Manager_Business.Service.Base;
 using GarreTix_Manager_Business.Util;

@@ -214,8 +214,8 @@ namespace AlneRia.Forms.MiddleForms
 
         private void InitializeComponent()
         {
-            this.toggle_Service_Use = new AlneRia.Controls.RJToggleButton();
-            this.toggle_Voice_Use = new AlneRia.Controls.RJToggleButton();
+            this.toggle_Service_Use = new AlneRia.RJToggleButton();
+            this.toggle_Voice_Use = new AlneRia.RJToggleButton();
             this.pnl_service = new System.Windows.Forms.Panel();
             this.lbl_service = new System.Windows.Forms.Label();
             this.pnl_password = new System.Windows.Forms.Panel();

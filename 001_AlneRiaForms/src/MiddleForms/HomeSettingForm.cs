@@ -5,12 +5,11 @@ using System.Windows.Forms;
 using AlneRia.Controls;
 using AlneRia.Forms.PopupForms;
 using AlneRia.Forms.SettingForms;
-using GarreTix_Manager_Common;
+using CommonType = GarreTix_Manager_Common.CommonType;
 using GarreTix_Manager_Common.Constant;
 using GarreTix_Manager_Common.Log;
 using GarreTix_Manager_Common.Util;
 using GarreTix_Manager_Dao.Model;
-using GarreTix_Manager_Dao.ViewModel;
 
 namespace AlneRia.Forms.MiddleForms
 {

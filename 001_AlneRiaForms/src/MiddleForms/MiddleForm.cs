@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using AlneRia.Forms.SettingForms;
 using GarreTix_Manager_Common.Constant;
 using GarreTix_Manager_Common.Log;
-using GarreTix_Manager_Common.Setting;
 
 namespace AlneRia.Forms.MiddleForms
 {

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using GarreTix_Manager_Common;
+using CommonType = GarreTix_Manager_Common.CommonType;
 using GarreTix_Manager_Dao.Model;
 
 namespace AlneRia.Forms.PopupForms

@@ -8,20 +8,10 @@ using System.Windows.Forms;
 using AlneRia.Controls;
 using AlneRia.Forms.PopupForms;
 using AlneRia.Properties;
-using AlneRia.Utils;
-using GarreTix_Manager_Business.Common.Service;
-using GarreTix_Manager_Business.Services;
 using GarreTix_Manager_Common.CommonType;
 using GarreTix_Manager_Common.Constant;
-using GarreTix_Manager_Dao.Common;
-using GarreTix_Manager_Dao.Common.InterFace;
-using GarreTix_Manager_Dao.Fields;
-using GarreTix_Manager_Dao.Models.HIS;
-using GarreTix_Manager_Dao.Models.User;
-using GarreTix_Manager_Dao.Models;
 using GarreTix_Manager_Dao;
 using GarreTix_Manager_Dao.Model;
-using static AlneRia.Forms.PopupForms.HomePopup;
 using static GarreTix_Manager_Common.Constant.Constants.Numbers;
 
 namespace AlneRia.Forms.SettingForms

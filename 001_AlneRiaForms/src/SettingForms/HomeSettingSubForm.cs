@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AlneRia.Forms.PopupForms;
-using GarreTix_Manager_Common;
+using CommonType = GarreTix_Manager_Common.CommonType;
 using GarreTix_Manager_Common.Constant;
 using GarreTix_Manager_Dao.Model;
 

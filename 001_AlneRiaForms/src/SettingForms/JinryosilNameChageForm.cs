@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using AlneRia.Forms.PopupForms;
 using GarreTix_Manager_Common.CommonType;
 using GarreTix_Manager_Common.Constant;
-using AlneRia.Util;
 
 namespace AlneRia.Forms.SettingForms
 {

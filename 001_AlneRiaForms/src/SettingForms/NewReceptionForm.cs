@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using AlneRia.Forms.PopupForms;
-using AlneRia.Util;
 using GarreTix_Manager_Common.CommonType;
 using GarreTix_Manager_Common.Constant;
 using GarreTix_Manager_Common.Util;
