@@ -84,14 +84,12 @@ namespace Tests
         }
 
         /// <summary>
-        /// Clicks a toggle: its Click, then its new state, as a mouse click gives them.
+        /// Clicks a toggle (a click flips it), then waits out the main window's guard against a
+        /// second event from the same control within a short time.
         /// </summary>
         public static void Toggle(CheckBox toggle)
         {
             Click(toggle);
-            toggle.Checked = !toggle.Checked;
-            Application.DoEvents();
-            // The main window ignores a second event from the same control within a short time.
             System.Threading.Thread.Sleep(350);
         }
 

@@ -61,7 +61,6 @@ namespace AlneRia.Forms.SettingForms
             {
                 MainForm._setting.Reception.IsReceptionMethodType = type;
                 MainForm.ToastMessageShow(sender, toastMessage);
-                MainForm.GetSetting();
             }
             else
             {

@@ -73,7 +73,6 @@ namespace AlneRia.Forms.SettingForms
             {
                 MainForm._setting.Reception.IsNewReceptionAddressType = type;
                 MainForm.ToastMessageShow(sender, toastMessage);
-                MainForm.GetSetting();
             }
             else
             {
