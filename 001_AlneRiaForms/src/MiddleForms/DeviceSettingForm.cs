@@ -107,6 +107,8 @@ namespace AlneRia.Forms.MiddleForms
 
                 bool state = ((CheckBox)sender).Checked;
                 string result = "";
+                // 토글한 항목만 현재 설정에 대입 (Tag = 속성 이름)
+                typeof(GarreTix_Manager_Dao.Model.DeviceSetting).GetProperty(((CheckBox)sender).Tag.ToString()).SetValue(MainForm._setting.Device, state);
                 // Run before EnableSetting so the row states are refreshed after the service
                 // setting is applied.
                 _mainForm.ServiceUseSetting();
@@ -122,11 +124,6 @@ namespace AlneRia.Forms.MiddleForms
                     result = state == true ? Constants.ToastMessages.VoiceUseOn : Constants.ToastMessages.VoiceUseOff;
                 }
 
-
-                // The first record in the binding source replaces the whole device setting before
-                // it is merged.
-                var binfind = bindingSource[0] as GarreTix_Manager_Dao.Model.DeviceSetting;
-                MainForm._setting.Device = binfind;
 
                 // 설정 병합
                 if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)

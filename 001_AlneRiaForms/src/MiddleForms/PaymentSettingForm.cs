@@ -96,11 +96,10 @@ namespace AlneRia.Forms.MiddleForms
                 }
 
                 //설정 구조체에 변경사항 대입 및 저장
-                MainForm._setting.Payment = bindingSource[0] as PaymentSetting;
+                typeof(PaymentSetting).GetProperty(((CheckBox)sender).Tag.ToString()).SetValue(MainForm._setting.Payment, rvalue);
 
-                // The whole payment setting is taken from the first binding-source item and
-                // merged, not just the toggled field. The toast appears only when the merge
-                // returns QuerySucess.
+                // Only the toggled field (named by its Tag) is set on the current setting before
+                // it is merged. The toast appears only when the merge returns QuerySucess.
                 if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)
                 {
                     MainForm.ToastMessageShow(sender, value);

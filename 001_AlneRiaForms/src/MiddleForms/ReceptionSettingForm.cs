@@ -82,10 +82,9 @@ namespace AlneRia.Forms.MiddleForms
                 else if (sender == this.toggle_SkipDirectSymptomInput_Use)
                     toastMessageText = result == true ? Constants.ToastMessages.SkipDirectSymptomInputUseOn : Constants.ToastMessages.SkipDirectSymptomInputUseOff;
 
-                // What gets saved is whatever the first bound item holds. Only the new-patient
-                // toggle writes a setting in this method; the other toggles only pick a toast
-                // text.
-                MainForm._setting.Reception = bindingSource[0] as ReceptionSetting;
+                // Only the toggled flag (named by its Tag) is set on the current setting, beside the
+                // address type that the new-patient toggle sets above.
+                typeof(ReceptionSetting).GetProperty(((CheckBox)sender).Tag.ToString()).SetValue(MainForm._setting.Reception, result);
 
                 if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)
                 {

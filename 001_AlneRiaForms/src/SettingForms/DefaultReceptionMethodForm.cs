@@ -61,6 +61,7 @@ namespace AlneRia.Forms.SettingForms
             {
                 MainForm._setting.Reception.IsReceptionMethodType = type;
                 MainForm.ToastMessageShow(sender, toastMessage);
+                MainForm.GetSetting();
             }
             else
             {

@@ -73,6 +73,7 @@ namespace AlneRia.Forms.SettingForms
             {
                 MainForm._setting.Reception.IsNewReceptionAddressType = type;
                 MainForm.ToastMessageShow(sender, toastMessage);
+                MainForm.GetSetting();
             }
             else
             {

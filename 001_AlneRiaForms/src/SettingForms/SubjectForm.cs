@@ -60,6 +60,7 @@ namespace AlneRia.Forms.SettingForms
             if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)
             {
                 MainForm.ToastMessageShow(sender, Constants.ToastMessages.SubjectSave);
+                MainForm.GetSetting();
             }
             else
             {
