@@ -114,9 +114,9 @@ namespace AlneRia.Forms.MiddleForms
                     message = isOn ? Constants.ToastMessages.PauseUseOn : Constants.ToastMessages.PauseUseOff;
                 }
 
-                // The whole first bound record, not just the flag that changed, is kept in
-                // MainForm._jinryosilinfo and merged in a single save.
-                MainForm._jinryosilinfo = this.bindingSource[0] as GarreTix_Manager_Dao.Model.JinryosilInfo;
+                // Only the flag that changed (named by its Tag) is set on MainForm._jinryosilinfo,
+                // which is then merged in a single save.
+                typeof(GarreTix_Manager_Dao.Model.JinryosilInfo).GetProperty(((CheckBox)sender).Tag.ToString()).SetValue(MainForm._jinryosilinfo, isOn);
 
                 if (MainForm._jinryosilinfoService.MergeJinryosilInfoService(MainForm._jinryosilinfo)
                            == Constants.Numbers.QuerySucess)

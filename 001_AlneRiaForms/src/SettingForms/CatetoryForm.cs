@@ -492,9 +492,8 @@ namespace AlneRia.Forms.SettingForms
             {
                 MainForm.ToastMessageShow(sender, message);
                 MainForm._mainForm.GetJinryosilInfo();
-                // Re-points MainForm._jinryosilinfo at the reloaded entry whose PCID equals the
-                // saved JinryosilName.
-                var tag = MainForm._jinryosilinfo.JinryosilName.ToString();
+                // Re-points MainForm._jinryosilinfo at the reloaded entry with the room's own PCID.
+                var tag = MainForm._jinryosilinfo.PCID.ToString();
                 if (!string.IsNullOrEmpty(tag) && MainForm._jinryosilList.Count > 0)
                 {
                     MainForm._jinryosilinfo = MainForm._jinryosilList.Find(x => x.PCID == tag);

@@ -79,9 +79,9 @@ namespace AlneRia.Forms.SettingForms
                 return;
 
             string msg = Constants.ToastMessages.NoticeUseSave;
+            MainForm._jinryosilinfo.NoticeContent = txt_NoticeContent.Texts;
             if (MainForm._jinryosilinfoService.MergeJinryosilInfoService(MainForm._jinryosilinfo) == Constants.Numbers.QuerySucess)
             {
-                MainForm._jinryosilinfo.NoticeContent = txt_NoticeContent.Texts;
                 MainForm.ToastMessageShow(sender, msg);
             }
             else
