@@ -190,6 +190,9 @@ namespace AlneRia.Forms.MiddleForms
                         messageBoxPopup.Show(Constants.Messages.SaveErrorMessage, CommonType.MessageBoxType.OK, Constants.Labels.Title.HomeSetting);
                     }
                     pnl.Label.BringToFront();
+                    // Reload and rebuild as after Enter, so the details pane's copy has the new name.
+                    MainForm.GetHome();
+                    LoadEvent();
                 }
                 else
                 {
