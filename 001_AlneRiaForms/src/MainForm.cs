@@ -39,9 +39,6 @@ namespace AlneRia.Forms
         private static DateTime _lastEventTime;
         private const int EventOverlapMilliseconds = 300;
 
-        private readonly string _userId;
-        private readonly string _password;
-
         private readonly List<Panel> _jinryosilPanels = new List<Panel>();
 
         private Panel pnlMenu;
@@ -57,8 +54,6 @@ namespace AlneRia.Forms
         public MainForm(string userId, string password)
         {
             InitializeComponent();
-            _userId = userId;
-            _password = password;
             _mainForm = this;
 
             _settingService = new SettingService();
