@@ -114,6 +114,23 @@ namespace Tests
         }
 
         [Fact]
+        public void A_rename_after_a_notice_keeps_the_notice()
+        {
+            HomeSettingForm page = Page();
+            Notice("진료 안내입니다", "점심시간은 13시부터입니다");
+            Ui.Click(Ui.Find<Control>(Ui.Sub<HomeSettingSubForm>(page), "btn_Notice"));
+
+            Ui.Click(Ui.Find<Control>(page, "btn0"));
+            Ui.Find<TextBox>(page, "txt0").Text = "로비";
+            Ui.Click(Ui.Find<Control>(page, "btn0"));
+
+            HomeSetting home = Stored("1");
+            Assert.Equal("로비", home.KioskName);
+            Assert.Equal("진료 안내입니다", home.NoticeTitle);
+            Assert.Equal(NoticeTextSizes.Bigger, home.NoticeTextSize);
+        }
+
+        [Fact]
         public void Add_takes_the_lowest_free_number_and_stops_at_ten_screens()
         {
             HomeSettingForm page = Page();

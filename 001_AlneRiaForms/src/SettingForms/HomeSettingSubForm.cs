@@ -188,8 +188,10 @@ namespace AlneRia.Forms.SettingForms
                 _home.NoticeTitle = popup.HomeSettingData.NoticeTitle;
                 _home.NoticeContent = popup.HomeSettingData.NoticeContent;
                 _home.NoticeTextSize = popup.HomeSettingData.NoticeTextSize;
-                // Notice edits are written at once on OK and do not wait for the Save button.
+                // Notice edits are written at once on OK and do not wait for the Save button; the list is
+                // reloaded so that a rename or a copy afterwards keeps them.
                 MainForm._homeSettingService.MergeHomeSettingService(_home);
+                MainForm.GetHome();
             }
         }
         #endregion
