@@ -16,5 +16,6 @@ bash stubs/registry.sh "$run/registry" "$app"
 export MONO_REGISTRY_PATH="$run/registry" LS4_SERVER="$run/server" LS4_ROOT="$run/root" MONO_IOMAP=all
 launcher=002_GarreTixManagerLauncher/bin/Debug/net48/GarreTix_Manager_Launcher.exe
 [ -n "$DISPLAY" ] && exec mono "$launcher"
-# Without a display, a virtual one is kept until AlneRia closes.
-exec xvfb-run -a bash -c "mono $launcher; while pgrep -f AlneRia.exe >/dev/null; do sleep 1; done"
+# Without a display, a virtual one is kept until the AlneRia started from $app closes (a command
+# line whose first word is mono's, so that this shell's own does not count).
+exec xvfb-run -a bash -c "mono $launcher; while pgrep -f '^[^ ]*mono[^ ]* ${app}AlneRia.exe' >/dev/null; do sleep 1; done"

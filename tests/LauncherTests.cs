@@ -26,6 +26,11 @@ public class LauncherTests
     /// </summary>
     private static readonly string AgentInstallPath = Path.Combine(Drive, "GarreTix", "KioskManager");
 
+    /// <summary>
+    /// The AlneRia.exe beside the tests, the install path of the launcher's full run.
+    /// </summary>
+    private static readonly string TestAlneRia = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Programs.ExecutableName);
+
     private static readonly string RegPath = Environment.Is64BitOperatingSystem ? Uris.Registry.LiveServiceX64 : Uris.Registry.LiveServiceX32;
 
     private readonly RegistryKey _toolReg;
@@ -87,12 +92,13 @@ public class LauncherTests
     [Fact]
     public void Launcher_UpdatesFromServer_StartsAlneRiaWithTwoEmptyArguments()
     {
+        // The launcher reads InstallPath under the spelling "…\14\", a key that Mono keeps apart from _toolReg's.
+        RegistryKey launcherReg = Registry.LocalMachine.CreateSubKey(RegPath + "Update\\" + Programs.LiveServiceItemCode + "\\");
+        launcherReg.SetValue(Literals.Registry.InstallPath, _toolReg.GetValue(Literals.Registry.InstallPath));
         Assert.Equal(Step3 + " " + Literals.Skip, RunLauncher(out _)[2]);
-        KillAlneRia();
 
         File.WriteAllText(Path.Combine(Server, "tool.txt"), "new");
-        _toolReg.SetValue(Literals.Registry.InstallPath, AppDomain.CurrentDomain.BaseDirectory);
-        _toolReg.Flush();
+        launcherReg.SetValue(Literals.Registry.InstallPath, Path.GetDirectoryName(TestAlneRia) + Path.DirectorySeparatorChar);
         string s = " " + Literals.Success;
         Assert.Equal(new[] { Step1 + s, Step2 + s, Step3 + s, Step4 + s, Step5 + s, Step6 + s, Step7 + s },
                      RunLauncher(out int exitCode));
@@ -103,14 +109,16 @@ public class LauncherTests
     }
 
     /// <summary>
-    /// Ends the AlneRia that the launcher started and gives its command line, arguments separated by "\0".
+    /// Ends the AlneRia that the launcher started from the test's own install path and gives its command
+    /// line, arguments separated by "\0"; ends nothing and gives null when there is none.
     /// </summary>
     private static string KillAlneRia()
     {
+        string started = TestAlneRia + "\0";
         foreach (string process in Directory.GetDirectories("/proc"))
         {
             string commandLine = File.Exists(process + "/cmdline") ? File.ReadAllText(process + "/cmdline") : "";
-            if (commandLine.Contains(Programs.ExecutableName) && int.TryParse(Path.GetFileName(process), out int id))
+            if (commandLine.Contains(started) && int.TryParse(Path.GetFileName(process), out int id))
             {
                 System.Diagnostics.Process.GetProcessById(id).Kill();
                 return commandLine;
