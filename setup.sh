@@ -10,7 +10,8 @@ done
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi
-service postgresql start >/dev/null
+# A server of a run that is still ending holds its lock files for a moment: try the start again.
+n=0; until service postgresql start >/dev/null; do [ $((n += 1)) -lt 10 ] || exit 1; sleep 3; done
 until su postgres -c "pg_isready -q"; do sleep 1; done
 if [ -z "$(su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname='garretix'\"")" ]; then
   su postgres -c "psql -qc \"CREATE ROLE garretix LOGIN PASSWORD 'garretix'\""
