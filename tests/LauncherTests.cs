@@ -110,18 +110,22 @@ public class LauncherTests
 
     /// <summary>
     /// Ends the AlneRia that the launcher started from the test's own install path and gives its command
-    /// line, arguments separated by "\0"; ends nothing and gives null when there is none.
+    /// line, arguments separated by "\0"; ends nothing and gives null when there is none within 10 s.
+    /// Mono's Process.Start returns before the child's exec, so the command line can come later.
     /// </summary>
     private static string KillAlneRia()
     {
         string started = TestAlneRia + "\0";
-        foreach (string process in Directory.GetDirectories("/proc"))
+        for (int tries = 0; tries < 100; tries++, System.Threading.Thread.Sleep(100))
         {
-            string commandLine = File.Exists(process + "/cmdline") ? File.ReadAllText(process + "/cmdline") : "";
-            if (commandLine.Contains(started) && int.TryParse(Path.GetFileName(process), out int id))
+            foreach (string process in Directory.GetDirectories("/proc"))
             {
-                System.Diagnostics.Process.GetProcessById(id).Kill();
-                return commandLine;
+                string commandLine = File.Exists(process + "/cmdline") ? File.ReadAllText(process + "/cmdline") : "";
+                if (commandLine.Contains(started) && int.TryParse(Path.GetFileName(process), out int id))
+                {
+                    System.Diagnostics.Process.GetProcessById(id).Kill();
+                    return commandLine;
+                }
             }
         }
         return null;
