@@ -11,7 +11,8 @@
  * The update server is the folder $LS4_SERVER, holding one folder per item code.
  * $LS4_ROOT stands in for the PC's drive: Windows paths are taken under it ('\' read as '/'),
  * and the agent keeps its records there, one file per value: LiveService4/<item>.<key>.
- * Params and reply are UTF-16 (CharSet.Unicode); the reply fills all 1024 chars, '\0'-padded.
+ * Params and reply are UTF-16 (CharSet.Unicode); the reply is written with its '\0' and no more of
+ * the 1024 chars, so what an earlier, longer reply left beyond it stays.
  * Lists are joined with ','.
  */
 #include <dirent.h>
@@ -142,11 +143,14 @@ static void set_event(const char *name)
     sem_close(s);
 }
 
-static void convert(const char *to, const char *from, char *in, size_t inLength, char *out, size_t outLength)
+/* Gives the number of bytes written. */
+static size_t convert(const char *to, const char *from, char *in, size_t inLength, char *out, size_t outLength)
 {
+    size_t room = outLength;
     iconv_t c = iconv_open(to, from);
     iconv(c, &in, &inLength, &out, &outLength);
     iconv_close(c);
+    return room - outLength;
 }
 
 int fctSendMessageAutomation(uint16_t command, const uint16_t *params, uint16_t *reply)
@@ -196,7 +200,7 @@ int fctSendMessageAutomation(uint16_t command, const uint16_t *params, uint16_t 
         result = -1;
     }
 
-    memset(reply, 0, REPLY_LENGTH * sizeof *reply);
-    convert("UTF-16LE", "UTF-8", answer, strlen(answer), (char *)reply, (REPLY_LENGTH - 1) * sizeof *reply);
+    n = convert("UTF-16LE", "UTF-8", answer, strlen(answer), (char *)reply, (REPLY_LENGTH - 1) * sizeof *reply);
+    reply[n / sizeof *reply] = 0;
     return result;
 }

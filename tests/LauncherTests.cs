@@ -68,6 +68,14 @@ public class LauncherTests
         _toolReg.Flush();
     }
 
+    /// <summary>
+    /// Opens the tool's key again: under Mono, a key that the launcher closes is closed for every key object on that path.
+    /// </summary>
+    private static RegistryKey OpenKey(string toolKey)
+    {
+        return Registry.LocalMachine.CreateSubKey(RegPath + "Update\\" + toolKey);
+    }
+
     private static string Recorded(string key)
     {
         return File.ReadAllText(Path.Combine(Drive, "LiveService4", Programs.LiveServiceItemCode + "." + key));
@@ -93,12 +101,11 @@ public class LauncherTests
     public void Launcher_UpdatesFromServer_StartsAlneRiaWithTwoEmptyArguments()
     {
         // The launcher reads InstallPath under the spelling "…\14\", a key that Mono keeps apart from _toolReg's.
-        RegistryKey launcherReg = Registry.LocalMachine.CreateSubKey(RegPath + "Update\\" + Programs.LiveServiceItemCode + "\\");
-        launcherReg.SetValue(Literals.Registry.InstallPath, _toolReg.GetValue(Literals.Registry.InstallPath));
+        OpenKey(Programs.LiveServiceItemCode + "\\").SetValue(Literals.Registry.InstallPath, _toolReg.GetValue(Literals.Registry.InstallPath));
         Assert.Equal(Step3 + " " + Literals.Skip, RunLauncher(out _)[2]);
 
         File.WriteAllText(Path.Combine(Server, "tool.txt"), "new");
-        launcherReg.SetValue(Literals.Registry.InstallPath, Path.GetDirectoryName(TestAlneRia) + Path.DirectorySeparatorChar);
+        OpenKey(Programs.LiveServiceItemCode + "\\").SetValue(Literals.Registry.InstallPath, Path.GetDirectoryName(TestAlneRia) + Path.DirectorySeparatorChar);
         string s = " " + Literals.Success;
         Assert.Equal(new[] { Step1 + s, Step2 + s, Step3 + s, Step4 + s, Step5 + s, Step6 + s, Step7 + s },
                      RunLauncher(out int exitCode));
@@ -139,20 +146,26 @@ public class LauncherTests
         Assert.Equal(@"\GarreTix\KioskManager\", Recorded("install_path"));
         Assert.Equal("1.0.0.0", Recorded("run_version"));
 
-        _toolReg.SetValue(Literals.Registry.RunVersion, " ");
+        OpenKey(Programs.LiveServiceItemCode).SetValue(Literals.Registry.RunVersion, " ");
         LS4Helper.SyncLiveService4ForUpdate(RegPath);
         Assert.Equal(Programs.LiveServiceInitialRunVersion, Recorded("run_version"));
 
-        _toolReg.SetValue(Literals.Registry.RunVersion, "1.0.0.0");
+        OpenKey(Programs.LiveServiceItemCode).SetValue(Literals.Registry.RunVersion, "1.0.0.0");
         Registry.LocalMachine.DeleteSubKeyTree(RegPath + "Update");
         LS4Helper.SyncLiveService4ForUpdate(RegPath);
         Assert.Equal(Programs.LiveServiceInitialRunVersion, Recorded("run_version"));
+
+        Registry.LocalMachine.DeleteSubKeyTree(RegPath);
+        Assert.Equal(0, LS4Helper.SyncLiveService4ForUpdate(RegPath));
+        Assert.Equal(string.Empty, Recorded("yoyang_num"));
     }
 
     [Fact]
     public void GetDownloadList_AnswersServerFiles()
     {
-        File.WriteAllText(Path.Combine(Server, "tool.txt"), "new");
+        File.WriteAllText(Path.Combine(Server, "longer-tool.txt"), "new");
+        LS4Helper.GetDownloadList(out _);
+        File.Move(Path.Combine(Server, "longer-tool.txt"), Path.Combine(Server, "tool.txt"));
 
         Assert.Equal(0, LS4Helper.GetDownloadList(out string downloadString));
         Assert.Equal("tool.txt", downloadString);

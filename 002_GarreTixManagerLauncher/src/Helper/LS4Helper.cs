@@ -48,13 +48,14 @@ public class LS4Helper
         // The builder is shared, so it must be cleared before every message.
         _params.Clear();
         
-        RegistryKey alromexServerReg = Registry.LocalMachine.OpenSubKey(regPath, true);
-        _params.Append("yoyang_num=" + GetRegValue(alromexServerReg, Literals.Registry.HospitalID) +
+        using RegistryKey alromexServerReg = Registry.LocalMachine.OpenSubKey(regPath, true);
+        // A missing regPath key sends an empty HospitalID.
+        _params.Append("yoyang_num=" + (alromexServerReg == null ? string.Empty : GetRegValue(alromexServerReg, Literals.Registry.HospitalID)) +
                        ";");
 
         // This is null when either the regPath key or its Update\14 subkey is missing; the ?.
         // keeps the missing parent from throwing here.
-        RegistryKey toolReg = alromexServerReg?.OpenSubKey("Update\\" + Programs.LiveServiceItemCode, true);
+        using RegistryKey toolReg = alromexServerReg?.OpenSubKey("Update\\" + Programs.LiveServiceItemCode, true);
 
         string runVersion;
 
@@ -98,6 +99,11 @@ public class LS4Helper
     public static int GetDownloadList(out string downloadString)
     {
         _params.Clear();
+
+        for (int i = 0; i < _returnValues.Length; i++)
+        {
+            _returnValues[i] = Characters.EndOfLine;
+        }
 
         // 업데이트 전 서버에 다운로드해야 할 파일이 존재하는지 리스트를 확인합니다.
         _params.Append($"[Update:item_code={Programs.LiveServiceItemCode};ref_down=1;]");
@@ -147,11 +153,11 @@ public class LS4Helper
             // 0xffffffff is INFINITE, so this blocks until the event is set. A result of 0 means
             // WAIT_OBJECT_0.
             uint result = WinAPIHelper.WaitForSingleObject(hEvent, 0xffffffff);
+            WinAPIHelper.CloseHandle(hEvent);
             if (result != 0)
             {
                 return -1;
             }
-            WinAPIHelper.CloseHandle(hEvent);
         }
 
         return returnCode;

@@ -37,7 +37,8 @@ public class PathHelper
     {
         // CreateSubKey creates the key if it is missing. A null key or value yields just
         // executeFileName, because concatenation never produces null.
-        return Registry.LocalMachine.CreateSubKey(regPath + "Update\\" + Programs.LiveServiceItemCode + "\\")?.GetValue(Literals.Registry.InstallPath) + executeFileName ?? string.Empty;
+        using RegistryKey appReg = Registry.LocalMachine.CreateSubKey(regPath + "Update\\" + Programs.LiveServiceItemCode + "\\");
+        return appReg?.GetValue(Literals.Registry.InstallPath) + executeFileName ?? string.Empty;
     }
 
     #endregion
