@@ -53,6 +53,7 @@ namespace Tests
             MiddleForm page = Page("내과 1진료실");
             Ui.Click(Ui.Find<CheckBox>(page, "toggle_Catetory"));
             Ui.Click(Ui.Find<CheckBox>(page, "toggle_Notice"));
+            Assert.IsType<NoticeForm>(Ui.Sub<Form>(page));
             Ui.Click(Ui.Find<CheckBox>(page, "toggle_Pause"));
             Assert.Contains(Constants.ToastMessages.CategoryUseOff, Ui.Toasts());
             Assert.Contains(Constants.ToastMessages.PauseUseOn, Ui.Toasts());
@@ -137,6 +138,60 @@ namespace Tests
             JinryosilInfo room = Stored("PC01");
             Assert.Equal("점심시간입니다", room.PauseContent);
             Assert.Equal(new[] { "일반 질환", "예방접종" }, room.Categorys.Select(x => x.CategoryName));
+        }
+
+        private static RJComboBox SortOrder(CatetoryForm category)
+        {
+            return Ui.Find<RJComboBox>(category, "Combo_Jinryosil");
+        }
+
+        [Fact]
+        public void Category_edits_survive_a_switch_of_sort_order_both_ways()
+        {
+            var category = Open<CatetoryForm>(Page("내과 1진료실"), "lbl_catetory");
+            Ui.Find<TextBox>(category, "txt1").Text = "정기 검진";
+            SortOrder(category).SelectedIndex = 1;
+            Assert.Equal("정기 검진", Ui.Find<TextBox>(category, "txt1").Text);
+            SortOrder(category).SelectedIndex = 0;
+            Save(category);
+            Assert.Equal(new[] { "일반 질환", "정기 검진" }, Stored("PC01").Categorys.Select(x => x.CategoryName));
+        }
+
+        [Fact]
+        public void A_category_emptied_in_custom_order_is_left_out_and_the_rest_still_lists()
+        {
+            var category = Open<CatetoryForm>(Page("내과 1진료실"), "lbl_catetory");
+            SortOrder(category).SelectedIndex = 1;
+            Ui.Find<TextBox>(category, "txt0").Text = "";
+            Save(category);
+            Category left = Stored("PC01").Categorys.Single();
+            Assert.Equal(new[] { "검진", "건강검진" }, new[] { left.CategoryName }.Concat(left.CategoryList));
+
+            // No category in use and none named 일반 질환: the rest are listed by name.
+            SortOrder(category).SelectedIndex = 0;
+            Assert.Equal("검진", Ui.Find<TextBox>(category, "txt0").Text);
+        }
+
+        [Fact]
+        public void Loading_a_custom_ordered_room_shows_its_categories()
+        {
+            MainForm main = Ui.Open();
+            foreach (string pcid in new[] { "PC01", "PC02" })
+            {
+                JinryosilInfo room = Stored(pcid);
+                room.Categorys.ForEach(x => x.CategoryUserSort = true);
+                new JinryosilInfoService().MergeJinryosilInfoService(room);
+            }
+            main.GetJinryosilInfo();
+            var category = Open<CatetoryForm>(Ui.Menu<MiddleForm>(main, "내과 1진료실"), "lbl_catetory");
+            Ui.OnModal(popup =>
+            {
+                var rooms = Ui.All(popup).OfType<ListBox>().First();
+                rooms.SelectedItem = rooms.Items.Cast<JinryosilInfo>().First(x => x.PCID == "PC02");
+                Ui.Click(Ui.All(popup).First(x => x.Text == "확인"));
+            });
+            Ui.Click(Ui.Find<Control>(category, "JinryosilLoadButton"));
+            Assert.Equal(new[] { "일반 질환", "예방접종" }, new[] { "txt0", "txt1" }.Select(x => Ui.Find<TextBox>(category, x).Text));
         }
 
         [Fact]

@@ -227,9 +227,9 @@ namespace AlneRia.Forms.MiddleForms
             var text = textBox.Text;
             var pnl = textBox.Parent as EditPanel;
 
-            // Enter on an empty box cancels the edit and restores the label and button without
-            // saving.
-            if (string.IsNullOrEmpty(textBox.Text))
+            // Enter on an empty or blank box cancels the edit and restores the label and button
+            // without saving.
+            if (string.IsNullOrWhiteSpace(textBox.Text))
             {
                 pnl.TextBox.Visible = false;
                 pnl.Label.Visible = true;
@@ -290,7 +290,13 @@ namespace AlneRia.Forms.MiddleForms
                 if (pnl.Tag == null)
                     return;
 
+                // The hover handlers move from the new selection to the old one, as LoadEvent
+                // detaches them from the first row.
+                _currentPanel.MouseMove += MoveEvent;
+                _currentPanel.MouseLeave += LeaveEvent;
                 _currentPanel = pnl;
+                _currentPanel.MouseMove -= MoveEvent;
+                _currentPanel.MouseLeave -= LeaveEvent;
                 _currentPanel.BackColor = Constants.Colors.selectedColor;
 
                 // Reset every other row and close any open edit: text boxes are cleared and

@@ -70,7 +70,7 @@ namespace AlneRia.Forms.MiddleForms
             {
                 _currentForm = new QuestionnaireSelectForm();
             }
-            else if (sender == lbl_notice || sender == pnl_notice)
+            else if (sender == lbl_notice || sender == pnl_notice || sender == toggle_Notice)
             {
                 _currentForm = new NoticeForm();
             }

@@ -160,9 +160,9 @@ namespace AlneRia.Forms.MiddleForms
                 {
                     ((sender as Button)!).Parent!.BackColor = Constants.Colors.hoverColor;
                 }
-                else if (sender is RJToggleButton)
+                else if (sender is CheckBox)
                 {
-                    ((sender as RJToggleButton)!).Parent!.BackColor = Constants.Colors.hoverColor;
+                    ((sender as CheckBox)!).Parent!.BackColor = Constants.Colors.hoverColor;
                 }
             }
 

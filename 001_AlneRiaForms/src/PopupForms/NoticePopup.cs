@@ -80,6 +80,8 @@ namespace AlneRia.Forms.PopupForms
         // popups Window 이동
         private void pnlWindow_MouseMove(object sender, MouseEventArgs e)
         {
+            // Only a drag with the left button held moves the window.
+            if (e.Button != MouseButtons.Left) return;
             ReleaseCapture();
             // Asks Windows to start a window move, so the borderless form can be dragged by its
             // header. ReleaseCapture must run first so the mouse is free for that move.

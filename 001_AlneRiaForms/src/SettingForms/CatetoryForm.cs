@@ -31,8 +31,8 @@ namespace AlneRia.Forms.SettingForms
         private Dictionary<string, string> categoryChangedDic = new Dictionary<string, string>();
         private bool bUserSort;
         /// <summary>
-        /// Set after settings are loaded from another room and cleared once they are copied into
-        /// MainForm on save.
+        /// Set after settings are loaded from another room, or after a switch from custom order,
+        /// and cleared once they are copied into MainForm on save.
         /// </summary>
         private bool bJinryosilLoad;
         private List<Category> _UserSortCategorys;
@@ -136,7 +136,8 @@ namespace AlneRia.Forms.SettingForms
             if (!bUserSort || (bUserSort && (_UserSortCategorys == null || _UserSortCategorys.Count == 0)))
             {
                 // If any category is in use, used ones come first and each group is sorted by
-                // name. Otherwise "일반 질환" is placed first and the rest follow by name.
+                // name. Otherwise "일반 질환", if there is one, is placed first and the rest follow
+                // by name.
                 if (_jinryosilInfo.Categorys.FindAll(x => x.isUse == true).Count > 0)
                 {
                     foreach (var item in _jinryosilInfo.Categorys.OrderByDescending(x => x.isUse).ThenBy(x => x.CategoryName))
@@ -146,7 +147,7 @@ namespace AlneRia.Forms.SettingForms
                 }
                 else
                 {
-                    controlCategorys.Add(_jinryosilInfo.Categorys.Find(x => x.CategoryName == "일반 질환"));
+                    controlCategorys.AddRange(_jinryosilInfo.Categorys.FindAll(x => x.CategoryName == "일반 질환"));
                     foreach (var item in _jinryosilInfo.Categorys.FindAll(x => x.CategoryName != "일반 질환").OrderBy(x => x.CategoryName))
                     {
                         controlCategorys.Add(item);
@@ -417,7 +418,6 @@ namespace AlneRia.Forms.SettingForms
             // Clicks within 3 seconds of the last accepted save are ignored. The timer starts at
             // today's midnight, so the first click normally passes.
             if (((TimeSpan)(dt - dtSaveTime)).TotalSeconds < 3) return;
-            dtSaveTime = dt;
 
             string duplicatedCategory = GetDuplicatedCategoryName().FirstOrDefault();
             if (!string.IsNullOrEmpty(duplicatedCategory))
@@ -432,9 +432,11 @@ namespace AlneRia.Forms.SettingForms
 
                 return;
             }
+            dtSaveTime = dt;
 
-            // Loaded settings from another room replace MainForm's categories only at save time,
-            // before the per-block lookup by Tag.
+            // Loaded settings from another room, or the panel's names after a switch from custom
+            // order, replace MainForm's categories only at save time, before the per-block lookup
+            // by Tag.
             if (bJinryosilLoad)
             {
                 MainForm._jinryosilinfo.Categorys = _jinryosilInfo.Categorys;
@@ -445,6 +447,7 @@ namespace AlneRia.Forms.SettingForms
             {
                 // Block index N is paired with controls named gridViewN, chkN and txtN. This
                 // relies on LoadEvent naming them by position.
+                List<string> savedNames = MainForm._jinryosilinfo.Categorys.Select(x => x.CategoryName).ToList();
                 for (int idx = 0; idx < this.pnl_Main.Controls.OfType<CheckBox>().Count(); idx++)
                 {
                     List<string> innerCategoryList = new List<string>();
@@ -456,9 +459,8 @@ namespace AlneRia.Forms.SettingForms
                     if (gridView != null && checkBox != null)
                     {
                         // The lookup uses the Tag, which holds the name the category had when the
-                        // panel was built. The rename is applied last, at the end of this block,
-                        // so the lookup still matches.
-                        Category category = MainForm._jinryosilinfo.Categorys.Find(x => x.CategoryName == txt.Tag.ToString());
+                        // panel was built, among the names from before this save's renames.
+                        Category category = MainForm._jinryosilinfo.Categorys[savedNames.IndexOf(txt.Tag.ToString())];
                         category.isUse = checkBox.Checked;
                         category.CategoryUserSort = bUserSort;
                         foreach (DataGridViewRow row in gridView.Rows)
@@ -520,6 +522,8 @@ namespace AlneRia.Forms.SettingForms
                 // Takes the sort mode from the loaded room's first category. MainForm is not
                 // changed until save.
                 bUserSort = _jinryosilInfo.Categorys[0].CategoryUserSort;
+                if (bUserSort)
+                    _UserSortCategorys = _jinryosilInfo.Categorys;
                 bJinryosilLoad = true;
                 LoadEvent();
             }
@@ -580,11 +584,14 @@ namespace AlneRia.Forms.SettingForms
                 if (!bUserSort) return;
                 TmpCategoryValuChange();
                 _jinryosilInfo.Categorys = _UserSortCategorys;
+                bJinryosilLoad = true;
                 bUserSort = false;
             }
             else
             {
+                // Switching to custom order captures the panel too, in the order shown.
                 if (bUserSort) return;
+                TmpCategoryValuChange();
                 bUserSort = true;
             }
 
@@ -726,8 +733,7 @@ namespace AlneRia.Forms.SettingForms
                     {
                         if (String.IsNullOrEmpty(txt.Text))
                         {
-                            categoryIndex++;
-                            continue;
+                            break;
                         }
                         else
                             innerCategory.CategoryName = txt.Text;
@@ -747,6 +753,12 @@ namespace AlneRia.Forms.SettingForms
                             }
                         }
                     }
+                }
+                // A block whose name was emptied is left out.
+                if (String.IsNullOrEmpty(innerCategory.CategoryName))
+                {
+                    categoryIndex++;
+                    continue;
                 }
 
                 innerCategory.CategoryUserSort = true;

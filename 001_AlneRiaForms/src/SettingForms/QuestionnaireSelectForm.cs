@@ -214,7 +214,8 @@ namespace AlneRia.Forms.SettingForms
         {
             Panel pnl;
             if (sender is Panel) pnl = sender as Panel;
-            else if (sender is CheckBox) pnl = (sender as CheckBox).Parent as Panel;
+            // A tick rebuilds the rows before its Click, so the row is found again by its PKID.
+            else if (sender is CheckBox) pnl = pnlMain.Controls.OfType<Panel>().FirstOrDefault(x => Equals(x.Tag, (sender as CheckBox).Tag));
             else if (sender is Label) pnl = (sender as Label).Parent as Panel;
             else return;
 

@@ -168,7 +168,7 @@ namespace AlneRia.Forms.SettingForms
             {
                 string pkid = p.Tag.ToString().Trim();
                 Questionnaire questionnaire = MainForm._questionnaireList.Find(x => x.PKID == pkid);
-                List<QuestionBundle> questionBundleList = MainForm._questionBundleList.FindAll(x => x.PKID == questionnaire.PKID);
+                List<QuestionBundle> questionBundleList = MainForm._questionBundleList.FindAll(x => x.PKID == pkid);
                 if (questionnaire is null) questionnaire = new Questionnaire();
 
                 QuestionnairePopup popup = new QuestionnairePopup
