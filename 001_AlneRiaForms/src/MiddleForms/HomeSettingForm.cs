@@ -241,6 +241,7 @@ namespace AlneRia.Forms.MiddleForms
             // If no entry matches the panel's KioskID, the currently selected entry is renamed
             // instead.
             var home = MainForm._homeList.Find(x => x.KioskID == pnl.Tag?.ToString()) ?? _currentHome;
+            var storedName = home.KioskName;
             home.KioskName = text;
 
             pnl.TextBox.Visible = false;
@@ -256,6 +257,8 @@ namespace AlneRia.Forms.MiddleForms
             }
             else
             {
+                home.KioskName = storedName;
+                pnl.Label.Text = storedName;
                 var messageBoxPopup = new MessageBoxPopup();
                 messageBoxPopup.Show(Constants.Messages.Errors.FailToSave, CommonType.MessageBoxType.OK, "확인");
             }

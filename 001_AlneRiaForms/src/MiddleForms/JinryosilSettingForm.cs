@@ -131,9 +131,10 @@ namespace AlneRia.Forms.MiddleForms
             }
             catch (Exception ex)
             {
-                // Exceptions are only logged, and the user sees neither a toast nor an error
-                // popup.
+                // Exceptions are logged, and the user sees the same error popup as for a failed
+                // merge.
                 GarreTix_Manager_Common.Log.LogService.Instance.Error(ex);
+                new MessageBoxPopup().Show(Constants.Messages.Errors.FailToSave, MessageBoxType.OK, "확인");
             }
         }
     }

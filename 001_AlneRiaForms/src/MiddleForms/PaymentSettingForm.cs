@@ -114,8 +114,9 @@ namespace AlneRia.Forms.MiddleForms
             }
             catch(Exception ex)
             {
-                // Errors are only logged, and the user sees no message.
+                // Errors are logged, and the user sees the same popup as for a failed merge.
                 LogService.Instance.Error(ex);
+                new MessageBoxPopup().Show(Constants.Messages.Errors.FailToSave, MessageBoxType.OK, "확인");
             }
         }
         #endregion

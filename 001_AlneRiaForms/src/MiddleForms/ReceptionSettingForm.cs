@@ -98,8 +98,9 @@ namespace AlneRia.Forms.MiddleForms
             }
             catch (Exception ex)
             {
-                // The error is only logged; the user sees neither a toast nor an error box.
+                // The error is logged, and the user sees the same error box as for a failed merge.
                 LogService.Instance.Error(ex);
+                new PopupForms.MessageBoxPopup().Show(Constants.Messages.Errors.FailToSave, GarreTix_Manager_Common.CommonType.MessageBoxType.OK, "확인");
             }
 
         }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using AlneRia.Forms.PopupForms;
 using CommonType = GarreTix_Manager_Common.CommonType;
 using GarreTix_Manager_Common.Constant;
+using GarreTix_Manager_Common.Util;
 using GarreTix_Manager_Dao.Model;
 
 namespace AlneRia.Forms.SettingForms
@@ -84,7 +85,7 @@ namespace AlneRia.Forms.SettingForms
 
             // LoadEvent runs again after a save or a copy. Without clearing, the old room panels
             // would stay, and save would collect duplicates.
-            pnlMain.Controls.Clear();
+            GlobalUtil.PanelControlClear(pnlMain);
 
             //진료실
             foreach (JinryosilInfo info in MainForm._jinryosilList)

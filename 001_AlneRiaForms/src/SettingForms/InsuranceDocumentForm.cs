@@ -67,6 +67,7 @@ namespace AlneRia.Forms.SettingForms
 
                 string toastMessage = Constants.ToastMessages.InsuranceDocumentUseSave;
 
+                PaymentSetting storedPayment = MainForm._setting.Payment;
                 MainForm._setting.Payment = _payment;
 
                 if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)
@@ -76,14 +77,16 @@ namespace AlneRia.Forms.SettingForms
                 }
                 else
                 {
+                    MainForm._setting.Payment = storedPayment;
                     MessageBoxPopup popup = new MessageBoxPopup();
                     popup.Show(Constants.Messages.Errors.FailToSave, MessageBoxType.OK, "확인");
                 }
             }
             catch (Exception err)
             {
-                // Failures here are only logged; the user gets no message.
+                // Failures are logged, and the user gets the same message as for a failed merge.
                 LogService.Instance.Error(err);
+                new MessageBoxPopup().Show(Constants.Messages.Errors.FailToSave, MessageBoxType.OK, "확인");
             }
         }
     }

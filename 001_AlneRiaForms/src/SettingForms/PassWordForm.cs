@@ -50,6 +50,7 @@ namespace AlneRia.Forms.SettingForms
             string msg = Constants.ToastMessages.PassWordSave;
             // Only the SHA-512 digest of the entered digits is assigned to the setting, never the
             // plain text.
+            string storedPassWord = MainForm._setting.Device.PassWord;
             MainForm._setting.Device.PassWord = GlobalUtil.EncryptSHA512(passWordText.Texts);
             if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)
             {
@@ -57,7 +58,10 @@ namespace AlneRia.Forms.SettingForms
                 MainForm.GetSetting();
             }
             else
+            {
+                MainForm._setting.Device.PassWord = storedPassWord;
                 new Forms.PopupForms.MessageBoxPopup().Show(Constants.Messages.Errors.FailToSave, MessageBoxType.OK, "확인");
+            }
         }
         #endregion
     }

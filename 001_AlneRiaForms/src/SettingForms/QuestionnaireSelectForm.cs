@@ -247,6 +247,7 @@ namespace AlneRia.Forms.SettingForms
         {
             // The saved keys are replaced by the ticked items in display order before the merge
             // runs.
+            List<string> storedKeys = MainForm._jinryosilinfo.QuestionnaireKeys.ToList();
             MainForm._jinryosilinfo.QuestionnaireKeys.Clear();
             foreach (var que in _questionnaireList
                          .FindAll(x => x.isUse)
@@ -263,6 +264,7 @@ namespace AlneRia.Forms.SettingForms
             }
             else
             {
+                MainForm._jinryosilinfo.QuestionnaireKeys = storedKeys;
                 var messageForm = new MessageBoxPopup();
                 messageForm.Show(Constants.Messages.Errors.FailToSave, MessageBoxType.OK, "확인");
             }
