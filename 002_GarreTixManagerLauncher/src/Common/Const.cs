@@ -118,7 +118,7 @@ public static class Const
         /// <summary>
         /// '\0' is used both as the filler for the reply buffer and as the trim character.
         /// </summary>
-        public static readonly char EndOfLine = '\0';
+        public static readonly char NullChar = '\0';
 
         public static readonly char Equal = '=';
 

@@ -102,7 +102,7 @@ public class LS4Helper
 
         for (int i = 0; i < _returnValues.Length; i++)
         {
-            _returnValues[i] = Characters.EndOfLine;
+            _returnValues[i] = Characters.NullChar;
         }
 
         // 업데이트 전 서버에 다운로드해야 할 파일이 존재하는지 리스트를 확인합니다.
@@ -111,7 +111,7 @@ public class LS4Helper
         int returnCode = SendMessageAutomation(LiveServiceCommand.GetUpdatableFileList,
                                                Convert.ToString(_params), _returnValues);
 
-        downloadString = new string(_returnValues).Trim(Characters.EndOfLine);
+        downloadString = new string(_returnValues).Trim(Characters.NullChar);
 
         return returnCode;
     }
@@ -124,14 +124,13 @@ public class LS4Helper
     public static int DownloadByLiveService4()
     {
         _params.Clear();
-        // This holds the process ID, which is what ProcessIdToSessionId takes.
-        uint hProcess = WinAPIHelper.GetCurrentProcessId();
+        uint processId = WinAPIHelper.GetCurrentProcessId();
 
-        WinAPIHelper.ProcessIdToSessionId(hProcess, out uint tmpSessionId);
+        WinAPIHelper.ProcessIdToSessionId(processId, out uint sessionId);
 
         // The session_id section comes before the Gui and Update sections, so the agent is told
         // which logon session this process runs in.
-        _params.Append($"session_id={Convert.ToString(tmpSessionId)};");
+        _params.Append($"session_id={sessionId};");
 
         // LS 동적 라이브러리 SendMessageAutomation 함수 호출
         _params.Append(
@@ -176,7 +175,7 @@ public class LS4Helper
         // reply.
         for (int i = 0; i < _returnValues.Length; i++)
         {
-            _returnValues[i] = Characters.EndOfLine;
+            _returnValues[i] = Characters.NullChar;
         }
 
         // "?" is a placeholder that is replaced below with the version read from the registry.
@@ -196,14 +195,14 @@ public class LS4Helper
         // The buffer is refilled so the version reply does not mix into the path list.
         for (int i = 0; i < _returnValues.Length; i++)
         {
-            _returnValues[i] = Characters.EndOfLine;
+            _returnValues[i] = Characters.NullChar;
         }
 
         // 서버에서 받아온 리스트 정보를 업데이트 툴의 경로로 변환시킵니다.
         int returnCode = SendMessageAutomation(LiveServiceCommand.GetUpdatableFilePaths,
                                                Convert.ToString(_params), _returnValues);
 
-        downloadListString = new string(_returnValues).Trim(Characters.EndOfLine);
+        downloadListString = new string(_returnValues).Trim(Characters.NullChar);
 
         return returnCode;
     }
@@ -220,7 +219,7 @@ public class LS4Helper
 
         for (int i = 0; i < _returnValues.Length; i++)
         {
-            _returnValues[i] = Characters.EndOfLine;
+            _returnValues[i] = Characters.NullChar;
         }
 
         // Together these appends build

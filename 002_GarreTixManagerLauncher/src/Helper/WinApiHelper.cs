@@ -29,7 +29,7 @@ public static class WinAPIHelper
     /// creating a new one.
     /// </summary>
     [DllImport("kernel32.dll")]
-    public static extern IntPtr CreateEvent(IntPtr lpEventAttrivutes,
+    public static extern IntPtr CreateEvent(IntPtr lpEventAttributes,
                                      bool bManualReset, bool bInitialState,
                                      String lpName);
     /// <summary>
