@@ -29,23 +29,23 @@ namespace AlneRia.Forms.MiddleForms
         private void DeviceSettingForm_Load(object sender, EventArgs e)
         {
             //패널 클릭시 포커드 이벤트 추가
-            foreach (System.Windows.Forms.Control c1 in pnlMain.Controls)
+            foreach (System.Windows.Forms.Control panel in pnlMain.Controls)
             {
-                if (c1 is System.Windows.Forms.Panel)
+                if (panel is System.Windows.Forms.Panel)
                 {
-                    c1.Click += ClickEvent;
-                    foreach (System.Windows.Forms.Control c in c1.Controls)
+                    panel.Click += ClickEvent;
+                    foreach (System.Windows.Forms.Control control in panel.Controls)
                     {
-                        if (c is System.Windows.Forms.Label)
+                        if (control is System.Windows.Forms.Label)
                         {
-                            c.Click += ClickEvent;
+                            control.Click += ClickEvent;
                         }
-                        else if (c is System.Windows.Forms.CheckBox)
+                        else if (control is System.Windows.Forms.CheckBox)
                         {
                             // A toggle gets both handlers: a click selects its row and a state
                             // change saves the setting.
-                            c.Click += ClickEvent;
-                            (c as System.Windows.Forms.CheckBox).CheckStateChanged += Toggle_CheckedChanged;
+                            control.Click += ClickEvent;
+                            (control as System.Windows.Forms.CheckBox).CheckStateChanged += Toggle_CheckedChanged;
                         }
                     }
                 }
@@ -117,11 +117,11 @@ namespace AlneRia.Forms.MiddleForms
 
                 if (sender == toggle_Service_Use)
                 {
-                    result = state == true ? Constants.ToastMessages.KioskAdminUseOn : Constants.ToastMessages.KioskAdminUseOff;
+                    result = state ? Constants.ToastMessages.KioskAdminUseOn : Constants.ToastMessages.KioskAdminUseOff;
                 }
                 else if (sender == toggle_Voice_Use)
                 {
-                    result = state == true ? Constants.ToastMessages.VoiceUseOn : Constants.ToastMessages.VoiceUseOff;
+                    result = state ? Constants.ToastMessages.VoiceUseOn : Constants.ToastMessages.VoiceUseOff;
                 }
 
 

@@ -45,14 +45,14 @@ namespace AlneRia.Forms.MiddleForms
             var height = 12;
             // Rows are laid out in KioskID order, and the first of them starts out selected.
             var homeSettingList = MainForm._homeList.OrderBy(x => x.KioskID);
-            foreach (var homeSettingv in homeSettingList)
+            foreach (var homeSetting in homeSettingList)
             {
                 var pnl = new EditPanel
                 {
                     Name = "pnl" + count,
                     Location = new Point(0, height),
                     Size = new Size(219, 34),
-                    Tag = homeSettingv.KioskID
+                    Tag = homeSetting.KioskID
                 };
 
                 pnl.Click += PanelClickEvent;
@@ -61,7 +61,7 @@ namespace AlneRia.Forms.MiddleForms
 
                 var lbl = new Label
                 {
-                    Text = homeSettingv.KioskName,
+                    Text = homeSetting.KioskName,
                     Name = "lbl" + count,
                     TextAlign = ContentAlignment.MiddleLeft,
                     Location = new Point(20, 1),
@@ -91,7 +91,7 @@ namespace AlneRia.Forms.MiddleForms
                     Name = "btn" + count,
                     Size = new Size(42, 23),
                     Text = "수정",
-                    Tag = homeSettingv.KioskID,
+                    Tag = homeSetting.KioskID,
                     Font = Constants.Fonts.reguler,
                     UseVisualStyleBackColor = true,
                     BackColor = Color.White,
@@ -125,9 +125,9 @@ namespace AlneRia.Forms.MiddleForms
                     pnl.MouseLeave -= LeaveEvent;
                     pnl.BackColor = Constants.Colors.selectedColor;
                     _currentPanel = pnl;
-                    _currentHome = homeSettingv;
+                    _currentHome = homeSetting;
                     // The sub form receives a deep copy of the entry, not the list entry itself.
-                    var subForm = new HomeSettingSubForm { HomeSettingData = homeSettingv.DeepCopy() };
+                    var subForm = new HomeSettingSubForm { HomeSettingData = homeSetting.DeepCopy() };
                     SubFormChange(subForm);
                 }
 
@@ -138,7 +138,7 @@ namespace AlneRia.Forms.MiddleForms
 
             // Delete is enabled only when there are two or more screens; with zero or one it is
             // disabled.
-            btnDelete.Enabled = MainForm._homeList.Count != 0 && (MainForm._homeList.Count != 1);
+            btnDelete.Enabled = MainForm._homeList.Count > 1;
         }
         
         /// <summary>
@@ -185,7 +185,7 @@ namespace AlneRia.Forms.MiddleForms
                 {
                     // The name is stored as typed, without trimming.
                     home.KioskName = pnl.TextBox.Text;
-                    if (MainForm._homeSettingService .MergeHomeSettingService(home) != Constants.Numbers.QuerySucess)
+                    if (MainForm._homeSettingService.MergeHomeSettingService(home) != Constants.Numbers.QuerySucess)
                     {
                         messageBoxPopup.Show(Constants.Messages.SaveErrorMessage, CommonType.MessageBoxType.OK, Constants.Labels.Title.HomeSetting);
                     }
@@ -366,7 +366,7 @@ namespace AlneRia.Forms.MiddleForms
                 {
                     if (control is Panel && control != _currentPanel)
                     {
-                        (control as Panel).BackColor = Color.White;
+                        control.BackColor = Color.White;
                     }
                 }
 
@@ -410,7 +410,7 @@ namespace AlneRia.Forms.MiddleForms
                     return;
                 }
 
-                var _newPriorName = "키오스크 이름{0}";
+                var newNameFormat = "키오스크 이름{0}";
                 var newKioskName = "";
                 var i = 1;
 
@@ -419,7 +419,7 @@ namespace AlneRia.Forms.MiddleForms
                 // than ten entries reach this point, so the loop ends within ten tries.
                 do
                 {
-                    newKioskName = string.Format(_newPriorName, i++);
+                    newKioskName = string.Format(newNameFormat, i++);
                 }
                 while (MainForm._homeList.Find(x => x.KioskName == newKioskName) != null);
 
@@ -463,9 +463,9 @@ namespace AlneRia.Forms.MiddleForms
             }
 
             // A screen that still has setting info is in use and cannot be deleted.
-            var _homeInfo = MainForm._homeSettingInfoService.GetHomeSettingInfo(_currentHome.KioskID);
+            var homeInfo = MainForm._homeSettingInfoService.GetHomeSettingInfo(_currentHome.KioskID);
 
-            if (_homeInfo != null)
+            if (homeInfo != null)
             {
                 messageBoxPopup.Show(Constants.Messages.HomeSettingDeleteErrorMessage, CommonType.MessageBoxType.OK, Constants.Labels.Title.HomeSettingDelete);
                 return;
@@ -490,11 +490,11 @@ namespace AlneRia.Forms.MiddleForms
         /// <param name="e"></param>
         private void bigPanel_MouseLeave(object sender, EventArgs e)
         {
-            var paneles = bigPanel.Controls.OfType<Panel>();
+            var panels = bigPanel.Controls.OfType<Panel>();
 
             // When the cursor leaves the list, every row except the selected one goes back to the
             // panel colour.
-            foreach (var pnl in paneles)
+            foreach (var pnl in panels)
             {
                 if (pnl != _currentPanel)
                 {

@@ -19,13 +19,13 @@ namespace AlneRia.Forms.MiddleForms
             // Only direct Panel children of pnlMain, and the Label or CheckBox controls inside
             // them, are wired. A control nested deeper, or of another type, never reaches
             // ClickEvent.
-            foreach (Control item in pnlMain.Controls)
+            foreach (Control panel in pnlMain.Controls)
             {
-                if (item is Panel)
+                if (panel is Panel)
                 {
-                    item.Click += new EventHandler(ClickEvent);
+                    panel.Click += new EventHandler(ClickEvent);
 
-                    foreach (Control control in item.Controls)
+                    foreach (Control control in panel.Controls)
                     {
                         if (control is Label)
                         {

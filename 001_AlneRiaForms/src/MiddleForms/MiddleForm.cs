@@ -143,11 +143,11 @@ namespace AlneRia.Forms.MiddleForms
                         // below; reversing the order would reset the parent row the mouse is over.
                         if (panel == sender) // 내 마우스가 있는 곳 패널 색상 변경
                         {
-                            (panel as Panel).BackColor = Constants.Colors.hoverColor;
+                            panel.BackColor = Constants.Colors.hoverColor;
                         }
                         else if (panel != this._currentPanel) //그외의 패널은 흰색으로 초기화 -> 마우스 포인트가 1ex 패널을 그대로 지났다면 색을 돌리는 역할
                         {
-                            (panel as Panel).BackColor = System.Drawing.Color.White;
+                            panel.BackColor = System.Drawing.Color.White;
                         }
                     }
                 }
@@ -302,10 +302,8 @@ namespace AlneRia.Forms.MiddleForms
                 // For HomeSettingForm the rows sit one level deeper, inside outer panels, so the
                 // second level is reset.
                 foreach (var panel in pnlMain.Controls.OfType<Panel>()
-                    .SelectMany(bigPanel => bigPanel.Controls.OfType<Panel>(),
-                    (bigPanel, pnl) => new { bigPanel, pnl })
-                    .Where(a => a.pnl != this._currentPanel)
-                    .Select(a => a.pnl))
+                    .SelectMany(bigPanel => bigPanel.Controls.OfType<Panel>())
+                    .Where(pnl => pnl != this._currentPanel))
                 {
                     panel.BackColor = Constants.Colors.panelColor;
                 }

@@ -25,22 +25,22 @@ namespace AlneRia.Forms.MiddleForms
         {
             // Visibility is not checked here, so the hidden tax row is wired as well. Controls
             // nested deeper than one panel level get no handlers.
-            foreach (Control obj in pnlMain.Controls)
+            foreach (Control panel in pnlMain.Controls)
             {
-                if (obj is Panel)
+                if (panel is Panel)
                 {
-                    obj.Click += ClickEvent;
+                    panel.Click += ClickEvent;
 
-                    foreach (Control label in obj.Controls)
+                    foreach (Control control in panel.Controls)
                     {
-                        if (label is Label)
+                        if (control is Label)
                         {
-                            label.Click += ClickEvent;
+                            control.Click += ClickEvent;
                         }
-                        else if (label is CheckBox)
+                        else if (control is CheckBox)
                         {
-                            label.Click += ClickEvent;
-                            (label as CheckBox).CheckStateChanged += Toggle_CheckedChanged;
+                            control.Click += ClickEvent;
+                            (control as CheckBox).CheckStateChanged += Toggle_CheckedChanged;
                         }
                     }
                 }
@@ -65,44 +65,44 @@ namespace AlneRia.Forms.MiddleForms
                     return;
                 }
 
-                var rvalue = ((CheckBox)sender).Checked;
+                var isOn = ((CheckBox)sender).Checked;
                 // The message stays as set here if the sender matches none of the toggles below,
                 // but the save still runs.
-                string value = "";
+                string message = "";
 
                 if (sender == toggle_Unpaid_Able)
                 {
-                    value = rvalue ? Constants.ToastMessages.UnPaidAbleUseOn : Constants.ToastMessages.UnPaidAbleUseOff;
+                    message = isOn ? Constants.ToastMessages.UnPaidAbleUseOn : Constants.ToastMessages.UnPaidAbleUseOff;
                 }
                 else if (sender == toggle_AdditionalAction_Use)
                 {
-                    value = rvalue ? Constants.ToastMessages.AdditionalActionUseOn : Constants.ToastMessages.AdditionalActionUseOff;
+                    message = isOn ? Constants.ToastMessages.AdditionalActionUseOn : Constants.ToastMessages.AdditionalActionUseOff;
                 }
                 else if (sender == toggle_Voucher_Use)
                 {
-                    value = rvalue ? Constants.ToastMessages.VoucherUseOn : Constants.ToastMessages.VoucherUseOff;
+                    message = isOn ? Constants.ToastMessages.VoucherUseOn : Constants.ToastMessages.VoucherUseOff;
                 }
                 else if (sender == toggle_InsuranceDocument_Use)
                 {
-                    value = rvalue ? Constants.ToastMessages.InsuranceDocumentUseOn : Constants.ToastMessages.InsuranceDocumentUseOff;
+                    message = isOn ? Constants.ToastMessages.InsuranceDocumentUseOn : Constants.ToastMessages.InsuranceDocumentUseOff;
                 }
                 else if (sender == toggle_PaymentLimit_Use)
                 {
-                    value = rvalue ? Constants.ToastMessages.PaymentLimitUseOn : Constants.ToastMessages.PaymentLimitUseOff;
+                    message = isOn ? Constants.ToastMessages.PaymentLimitUseOn : Constants.ToastMessages.PaymentLimitUseOff;
                 }
                 else if (sender == toggle_PaymentTax_Use)
                 {
-                    value = rvalue ? Constants.ToastMessages.PaymentTaxOn : Constants.ToastMessages.PaymentTaxOff;
+                    message = isOn ? Constants.ToastMessages.PaymentTaxOn : Constants.ToastMessages.PaymentTaxOff;
                 }
 
                 //설정 구조체에 변경사항 대입 및 저장
-                typeof(PaymentSetting).GetProperty(((CheckBox)sender).Tag.ToString()).SetValue(MainForm._setting.Payment, rvalue);
+                typeof(PaymentSetting).GetProperty(((CheckBox)sender).Tag.ToString()).SetValue(MainForm._setting.Payment, isOn);
 
                 // Only the toggled field (named by its Tag) is set on the current setting before
                 // it is merged. The toast appears only when the merge returns QuerySucess.
                 if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)
                 {
-                    MainForm.ToastMessageShow(sender, value);
+                    MainForm.ToastMessageShow(sender, message);
                     (sender as RJToggleButton).Invalidate();
                 }
                 else
@@ -157,10 +157,9 @@ namespace AlneRia.Forms.MiddleForms
             else if (sender == lbl_InsuranceDocument || sender == pnl_InsuranceDocument ||
                 sender == toggle_InsuranceDocument_Use)
             {
-                InsuranceDocumentForm insuranceForm = new InsuranceDocumentForm();
                 _lblForm.Title = Constants.Labels.Title.InsuranceDocumentUse;
                 _lblForm.Content = Constants.Labels.Content.InsuranceDocumentUse;
-                _currentForm = insuranceForm;
+                _currentForm = new InsuranceDocumentForm();
             }
             else if(sender == lbl_PaymentLimit || sender == pnl_PaymentLimit ||
                 sender == toggle_PaymentLimit_Use)
@@ -185,8 +184,7 @@ namespace AlneRia.Forms.MiddleForms
             else if (sender == lbl_DefaultPaymentMethod || sender == pnl_DefaultPaymentMethod)
             {
                 // This row has no toggle, so only its label and panel match.
-                DefaultPaymentMethodForm defaultForm = new DefaultPaymentMethodForm();
-                _currentForm = defaultForm;
+                _currentForm = new DefaultPaymentMethodForm();
             }
 
             // The clicked row is highlighted before the detail form is swapped.

@@ -19,22 +19,22 @@ namespace AlneRia.Forms.MiddleForms
             // Only direct Panel children of pnlMain are wired, and only their direct Label and
             // CheckBox children. A CheckBox gets both handlers, so one toggle click saves the
             // setting and also opens its detail pane.
-            foreach (Control item in pnlMain.Controls)
+            foreach (Control panel in pnlMain.Controls)
             {
-                if (item is Panel)
+                if (panel is Panel)
                 {
-                    item.Click += new EventHandler(ClickEvent);
+                    panel.Click += new EventHandler(ClickEvent);
 
-                    foreach (Control item2 in item.Controls)
+                    foreach (Control control in panel.Controls)
                     {
-                        if (item2 is Label)
+                        if (control is Label)
                         {
-                            item2.Click += new EventHandler(ClickEvent);
+                            control.Click += new EventHandler(ClickEvent);
                         }
-                        else if (item2 is CheckBox)
+                        else if (control is CheckBox)
                         {
-                            item2.Click += new EventHandler(ClickEvent);
-                            (item2 as CheckBox).CheckStateChanged += new EventHandler(Toggle_CheckedChanged);
+                            control.Click += new EventHandler(ClickEvent);
+                            (control as CheckBox).CheckStateChanged += new EventHandler(Toggle_CheckedChanged);
                         }
                     }
                 }
@@ -53,12 +53,12 @@ namespace AlneRia.Forms.MiddleForms
                 if (!MainForm.GetEventOverlapNone(sender))
                     return;
 
-                bool result = (sender as CheckBox).Checked;
+                bool isOn = (sender as CheckBox).Checked;
                 string toastMessageText = "";
 
                 if (sender == this.toggle_NewReception_Use)
                 {
-                    if (result == true)
+                    if (isOn)
                     {
                         toastMessageText = Constants.ToastMessages.NewReceptionUseOn;
                         // On maps to RepresentAndDetails and off maps to None, so the address type
@@ -72,19 +72,19 @@ namespace AlneRia.Forms.MiddleForms
                     }
                 }
                 else if (sender == this.toggle_Subject_Use)
-                    toastMessageText = result == true ? Constants.ToastMessages.SubjectUseOn : Constants.ToastMessages.SubjectUseOff;
+                    toastMessageText = isOn ? Constants.ToastMessages.SubjectUseOn : Constants.ToastMessages.SubjectUseOff;
                 else if (sender == this.toggle_Questionnaire_Use)
-                    toastMessageText = result == true ? Constants.ToastMessages.QuestionnaireUseOn : Constants.ToastMessages.QuestionnaireUseOff;
+                    toastMessageText = isOn ? Constants.ToastMessages.QuestionnaireUseOn : Constants.ToastMessages.QuestionnaireUseOff;
                 else if (sender == this.toggle_TempReception_Use)
-                    toastMessageText = result == true ? Constants.ToastMessages.TempReceptionUseOn : Constants.ToastMessages.TempReceptionUseOff;
+                    toastMessageText = isOn ? Constants.ToastMessages.TempReceptionUseOn : Constants.ToastMessages.TempReceptionUseOff;
                 else if (sender == this.toggle_PatientMemo_Use)
-                    toastMessageText = result == true ? Constants.ToastMessages.PatientMemoUseOn : Constants.ToastMessages.PatientMemoUseOff;
+                    toastMessageText = isOn ? Constants.ToastMessages.PatientMemoUseOn : Constants.ToastMessages.PatientMemoUseOff;
                 else if (sender == this.toggle_SkipDirectSymptomInput_Use)
-                    toastMessageText = result == true ? Constants.ToastMessages.SkipDirectSymptomInputUseOn : Constants.ToastMessages.SkipDirectSymptomInputUseOff;
+                    toastMessageText = isOn ? Constants.ToastMessages.SkipDirectSymptomInputUseOn : Constants.ToastMessages.SkipDirectSymptomInputUseOff;
 
                 // Only the toggled flag (named by its Tag) is set on the current setting, beside the
                 // address type that the new-patient toggle sets above.
-                typeof(ReceptionSetting).GetProperty(((CheckBox)sender).Tag.ToString()).SetValue(MainForm._setting.Reception, result);
+                typeof(ReceptionSetting).GetProperty(((CheckBox)sender).Tag.ToString()).SetValue(MainForm._setting.Reception, isOn);
 
                 if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)
                 {
