@@ -61,7 +61,7 @@ namespace Tests
             var name = Open<JinryosilNameChageForm>(page, "lbl_jinryosil_name");
             Save(name);
             Assert.Contains(Constants.Messages.NotChangeMessage, Ui.Messages.Last());
-            Type(Ui.Find<Control>(name, "JinryosjiNameText"), "내과 2진료실");
+            Type(Ui.Find<Control>(name, "JinryosilNameText"), "내과 2진료실");
             Save(name);
             Assert.Equal("내과 2진료실", MainForm._currentPanel.Controls.OfType<Label>().First().Text);
 

@@ -25,36 +25,36 @@ namespace AlneRia.Forms.SettingForms
             lbl_title.Text = Constants.Labels.Title.JinryosilNameChange;
 
             lbl_content.Text = Constants.Labels.Content.JinryosilNameChange;
-            JinryosjiNameText.Texts = _jinryosilName;
+            JinryosilNameText.Texts = _jinryosilName;
         }
 
         //입력값 자리표시자
-        private void JinryosjiNameText_Enter(object sender, EventArgs e)
+        private void JinryosilNameText_Enter(object sender, EventArgs e)
         {
             // The box is cleared only while it still shows the saved name, so text the user typed
             // survives re-entering the box.
-            if (JinryosjiNameText.Texts == _jinryosilName)
+            if (JinryosilNameText.Texts == _jinryosilName)
             {
-                JinryosjiNameText.Texts = "";
-                JinryosjiNameText.ForeColor = System.Drawing.Color.Black;
+                JinryosilNameText.Texts = "";
+                JinryosilNameText.ForeColor = System.Drawing.Color.Black;
             }
         }
         //입력값 자리표시자
-        private void JinryosjiNameText_Leave(object sender, EventArgs e)
+        private void JinryosilNameText_Leave(object sender, EventArgs e)
         {
             // Leaving the box blank puts the saved name back. A blank name therefore reaches Save
             // as "unchanged" and is never stored.
-            if (JinryosjiNameText.Texts == "")
+            if (JinryosilNameText.Texts == "")
             {
-                JinryosjiNameText.Texts = _jinryosilName;
-                JinryosjiNameText.ForeColor = System.Drawing.Color.Silver;
+                JinryosilNameText.Texts = _jinryosilName;
+                JinryosilNameText.ForeColor = System.Drawing.Color.Silver;
             }
         }
 
         protected override void btnSave_Click(object sender, EventArgs e)
         {
             // The comparison is exact, so a change only in case or spacing counts as a change.
-            if (JinryosjiNameText.Texts == _jinryosilName)
+            if (JinryosilNameText.Texts == _jinryosilName)
             {
                 MessageBoxPopup popup = new MessageBoxPopup();
                 popup.Show(Constants.Messages.NotChangeMessage, MessageBoxType.OK, Constants.Labels.Title.JinryosilNameChange);
@@ -63,14 +63,14 @@ namespace AlneRia.Forms.SettingForms
 
             string toastMessage = Constants.ToastMessages.JinryosilNameSave;
 
-            MainForm._jinryosilinfo.JinryosilName = JinryosjiNameText.Texts;
+            MainForm._jinryosilinfo.JinryosilName = JinryosilNameText.Texts;
 
             if (MainForm._jinryosilinfoService.MergeJinryosilInfoService(MainForm._jinryosilinfo) == Constants.Numbers.QuerySucess)
             {
                 MainForm.ToastMessageShow(sender, toastMessage);
                 // The baseline moves only after a successful merge, so the next save compares
                 // against the new name.
-                _jinryosilName = JinryosjiNameText.Texts;
+                _jinryosilName = JinryosilNameText.Texts;
 
                 // Only the first Label on the current panel is refreshed. If there is none, only
                 // the stored name changes.
@@ -78,7 +78,7 @@ namespace AlneRia.Forms.SettingForms
 
                 if (targetLabel != null)
                 {
-                    targetLabel.Text = JinryosjiNameText.Texts;
+                    targetLabel.Text = JinryosilNameText.Texts;
                 }
             }
             else
