@@ -1,5 +1,3 @@
-#region
-
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -11,15 +9,13 @@ using GarreTix_Manager_Common.CommonType;
 using GarreTix_Manager_Common.Constant;
 using GarreTix_Manager_Dao.Model;
 
-#endregion
-
 namespace AlneRia.Forms.SettingForms
 {
     public partial class QuestionnaireSelectForm : SaveForm
     {
         #region Field And Property
 
-        private int _LocationY;
+        private int _locationY;
         private int _questionNum;
         private Panel _selectedPnl;
         private List<SelectQuestionnaire> _questionnaireList = new List<SelectQuestionnaire>();
@@ -81,8 +77,8 @@ namespace AlneRia.Forms.SettingForms
         }
         private void btn_Click(object sender, EventArgs e)
         {
-            var PKID = _selectedPnl.Tag.ToString();
-            var item = _questionnaireList.Find(x => x.PKID == PKID);
+            var pkid = _selectedPnl.Tag.ToString();
+            var item = _questionnaireList.Find(x => x.PKID == pkid);
             // Only ticked questionnaires have an order, so unticked rows cannot be moved.
             if (!item.isUse)
             {
@@ -104,10 +100,10 @@ namespace AlneRia.Forms.SettingForms
             }
             item.index = index;
             item.isEdit = true;
-            ListIndexReset(PKID, isEdit);
+            ListIndexReset(pkid, isEdit);
 
         }
-        private void ListIndexReset(string PKID, bool isEdit = false)
+        private void ListIndexReset(string pkid, bool isEdit = false)
         {
             var j = 0;
             // A moved item shares its new index with the neighbour it passed, and this last key
@@ -123,7 +119,7 @@ namespace AlneRia.Forms.SettingForms
                 que.isEdit = false;
             }
             _questionnaireList = _questionnaireList.OrderBy(x => !x.isUse).ThenBy(x => x.index).ToList();
-            LoadEvent(PKID);
+            LoadEvent(pkid);
         }
         private void LoadEvent(string selectedPKID = "")
         {
@@ -131,22 +127,22 @@ namespace AlneRia.Forms.SettingForms
             // count sees only the current rows.
             pnlMain.Controls.Clear();
 
-            _LocationY = 0;
+            _locationY = 0;
             _questionNum = 1;
             _checkBoxList.Clear();
             foreach (var que in _questionnaireList.OrderBy(x => !x.isUse).ThenBy(x => x.index))
             {
-                Panel item = new Panel
+                Panel pnl = new Panel
                 {
                     Size = new Size(340, 40),
-                    Location = new Point(0, _LocationY)
+                    Location = new Point(0, _locationY)
                 };
-                item.Paint += MainForm.Control_Paint;
-                item.BackColor = que.isUse ? Constants.Colors.panelColor : Constants.Colors.blockColor;
-                item.Click += PanelClick;
-                item.Tag = que.PKID;
+                pnl.Paint += MainForm.Control_Paint;
+                pnl.BackColor = que.isUse ? Constants.Colors.panelColor : Constants.Colors.blockColor;
+                pnl.Click += PanelClick;
+                pnl.Tag = que.PKID;
 
-                var lbl_number = new CheckBox
+                var chk_number = new CheckBox
                 {
                     Location = new Point(7, 11),
                     Font = Constants.Fonts.bold,
@@ -156,11 +152,11 @@ namespace AlneRia.Forms.SettingForms
                     AutoSize = true,
                     Tag = que.PKID
                 };
-                lbl_number.Click += PanelClick;
+                chk_number.Click += PanelClick;
                 // Checked was set before this subscription, so building rows fires no handler.
-                lbl_number.CheckedChanged += checkBox_CheckedChanged;
-                _checkBoxList.Add(lbl_number);
-                item.Controls.Add(lbl_number);
+                chk_number.CheckedChanged += checkBox_CheckedChanged;
+                _checkBoxList.Add(chk_number);
+                pnl.Controls.Add(chk_number);
 
                 var lbl_Title = new Label
                 {
@@ -172,26 +168,26 @@ namespace AlneRia.Forms.SettingForms
                     TextAlign = ContentAlignment.MiddleLeft
                 };
                 lbl_Title.Click += PanelClick;
-                item.Controls.Add(lbl_Title);
+                pnl.Controls.Add(lbl_Title);
 
-                pnlMain.Controls.Add(item);
+                pnlMain.Controls.Add(pnl);
                 // With no key given, the first row becomes the selected one.
                 if ((selectedPKID != "" && selectedPKID == que.PKID) || (selectedPKID == "" && _questionNum == 1))
                 {
-                    _selectedPnl = item;
-                    item.Paint -= MainForm.Control_Paint;
-                    item.Paint += MainForm.Control_MainPaint;
-                    item.Focus();
+                    _selectedPnl = pnl;
+                    pnl.Paint -= MainForm.Control_Paint;
+                    pnl.Paint += MainForm.Control_MainPaint;
+                    pnl.Focus();
                 }
                 // Rows are 40 high, so stepping by 44 leaves a 4-pixel gap.
-                _LocationY += _height;
+                _locationY += _height;
                 _questionNum++;
             }
         }
         private void checkBox_CheckedChanged(object sender, EventArgs e)
         {
             var cb = sender as CheckBox;
-            var PKID = cb.Tag.ToString();
+            var pkid = cb.Tag.ToString();
             if (cb.Checked)
             {
                 // The box is already ticked at this point, so the count includes it and the
@@ -207,8 +203,8 @@ namespace AlneRia.Forms.SettingForms
                 }
             }
 
-            _questionnaireList.Find(x => x.PKID == PKID).isUse = cb.Checked;
-            ListIndexReset(PKID);
+            _questionnaireList.Find(x => x.PKID == pkid).isUse = cb.Checked;
+            ListIndexReset(pkid);
         }
         private void PanelClick(object sender, EventArgs e)
         {

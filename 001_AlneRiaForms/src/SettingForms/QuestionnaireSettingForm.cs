@@ -45,22 +45,22 @@ namespace AlneRia.Forms.SettingForms
             int y = 3;
             int i = 1;
 
-            foreach (Questionnaire x in MainForm._questionnaireList)
+            foreach (Questionnaire questionnaire in MainForm._questionnaireList)
             {
                 // The panel's Tag carries the PKID. The delete and click handlers read it back
                 // from here, so every row control must stay a direct child of this panel.
-                Panel p = new Panel
+                Panel pnl = new Panel
                 {
-                    Tag = x.PKID,
-                    Name = $"pnl{i.ToString()}",
+                    Tag = questionnaire.PKID,
+                    Name = $"pnl{i}",
                     Size = new Size(388, 40),
                     Location = new Point(20, y),
                     BackColor = Color.White
                 };
-                p.Paint += new PaintEventHandler(MainForm.Control_Paint);
-                p.Click += new EventHandler(PanelClick);
+                pnl.Paint += new PaintEventHandler(MainForm.Control_Paint);
+                pnl.Click += new EventHandler(PanelClick);
 
-                Label l = new Label
+                Label lblNum = new Label
                 {
                     Name = $"lblNum{i}",
                     Size = new Size(85, 38),
@@ -73,27 +73,27 @@ namespace AlneRia.Forms.SettingForms
 
                 // The labels cover most of the panel, so their clicks are forwarded to the panel's
                 // handler.
-                l.Click += new EventHandler(LabelClickEvent);
-                p.Controls.Add(l);
+                lblNum.Click += new EventHandler(LabelClickEvent);
+                pnl.Controls.Add(lblNum);
 
-                Label t = new Label
+                Label lblTitle = new Label
                 {
                     Name = $"lblTitle{i}",
                     Size = new Size(230, 38),
                     AutoSize = false,
                     Location = new Point(90, 1),
                     Font = Constants.Fonts.reguler,
-                    Text = x.Title,
+                    Text = questionnaire.Title,
                     TextAlign = ContentAlignment.MiddleLeft
                 };
 
-                t.Click += new EventHandler(LabelClickEvent);
-                p.Controls.Add(t);
+                lblTitle.Click += new EventHandler(LabelClickEvent);
+                pnl.Controls.Add(lblTitle);
 
                 // The infection-screening questionnaire gets no delete button.
-                if (!x.IsCorona)
+                if (!questionnaire.IsCorona)
                 {
-                    Controls.RJButton b = new Controls.RJButton
+                    Controls.RJButton btnDel = new Controls.RJButton
                     {
                         Name = $"btnDel{i}",
                         BackColor = Color.FromArgb(160, 166, 171),
@@ -101,24 +101,24 @@ namespace AlneRia.Forms.SettingForms
                         Size = new Size(50, 24),
                         Location = new Point(325, 8),
                         Font = Constants.Fonts.reguler,
-                        Text = $"삭제"
+                        Text = "삭제"
                     };
 
-                    b.Click += new EventHandler(BtnDeleteClickEvent);
-                    b.BringToFront();
-                    p.Controls.Add(b);
+                    btnDel.Click += new EventHandler(BtnDeleteClickEvent);
+                    btnDel.BringToFront();
+                    pnl.Controls.Add(btnDel);
                 }
 
                 i += 1;
                 y += 50;
-                this.pnlMain.Controls.Add(p);
+                this.pnlMain.Controls.Add(pnl);
             }
         }
 
         private void BtnDeleteClickEvent(object sender, EventArgs e)
         {
             MessageBoxPopup messageBoxPopup = new MessageBoxPopup();
-            object tag = (((sender as Controls.RJButton).Parent as Panel)).Tag;
+            object tag = (sender as Controls.RJButton).Parent.Tag;
 
             if (tag != null)
             {
@@ -156,17 +156,17 @@ namespace AlneRia.Forms.SettingForms
 
         private void LabelClickEvent(object sender, EventArgs e)
         {
-            if (sender is Label l)
+            if (sender is Label lbl)
             {
-                PanelClick(l.Parent, EventArgs.Empty);
+                PanelClick(lbl.Parent, EventArgs.Empty);
             }
         }
 
         private void PanelClick(object sender, EventArgs e)
         {
-            if (sender is Panel p && p.Tag != null)
+            if (sender is Panel pnl && pnl.Tag != null)
             {
-                string pkid = p.Tag.ToString().Trim();
+                string pkid = pnl.Tag.ToString().Trim();
                 Questionnaire questionnaire = MainForm._questionnaireList.Find(x => x.PKID == pkid);
                 List<QuestionBundle> questionBundleList = MainForm._questionBundleList.FindAll(x => x.PKID == pkid);
                 if (questionnaire is null) questionnaire = new Questionnaire();
