@@ -54,21 +54,21 @@ namespace AlneRia.Forms.PopupForms
             HomeSettingData.NoticeTitle = txt_Title.Texts;
             HomeSettingData.NoticeContent = txt_Content.Texts;
 
-            CommonType.NoticeTextSizes NoticeTextSize = CommonType.NoticeTextSizes.Reguler;
+            CommonType.NoticeTextSizes noticeTextSize = CommonType.NoticeTextSizes.Reguler;
             if (rdo_size0.Checked)
             {
-                NoticeTextSize = CommonType.NoticeTextSizes.Reguler;
+                noticeTextSize = CommonType.NoticeTextSizes.Reguler;
             }
             else if (rdo_size1.Checked)
             {
-                NoticeTextSize = CommonType.NoticeTextSizes.Big;
+                noticeTextSize = CommonType.NoticeTextSizes.Big;
             }
             else if (rdo_size2.Checked)
             {
-                NoticeTextSize = CommonType.NoticeTextSizes.Bigger;
+                noticeTextSize = CommonType.NoticeTextSizes.Bigger;
             }
 
-            HomeSettingData.NoticeTextSize = NoticeTextSize;
+            HomeSettingData.NoticeTextSize = noticeTextSize;
             this.DialogResult = DialogResult.OK;
         }
 

@@ -64,7 +64,6 @@ namespace AlneRia.Forms.SettingForms
             {
                 bUserSort = true;
 
-                _UserSortCategorys = new List<Category>();
                 // This aliases the same list as _jinryosilInfo.Categorys, so changes through
                 // either one are seen by both.
                 _UserSortCategorys = _jinryosilInfo.Categorys;
@@ -179,9 +178,9 @@ namespace AlneRia.Forms.SettingForms
             int cntIdx = 0;
             int columnWidth = 88;
             int headerX = 10;
-            // This is a horizontal offset from headerX. In custom mode it becomes 220 so the label
-            // clears the up/down buttons at headerX+175 to headerX+215 (20 px each).
-            int lbDupliY = 175;
+            // In custom mode the label moves to headerX+220, clearing the up/down buttons at
+            // headerX+175 to headerX+215 (20 px each).
+            int lbDupliX = 175;
 
             foreach (Category category in controlCategorys)
             {
@@ -249,9 +248,9 @@ namespace AlneRia.Forms.SettingForms
                 // Items fill the grid row by row. With 12 items, rIdx steps to 3 after the last
                 // cell, but the break comes before row 3 is accessed. Items past the twelfth are
                 // not shown.
-                foreach (var item2 in category.CategoryList)
+                foreach (var item in category.CategoryList)
                 {
-                    gridView.Rows[rIdx].Cells[cIdx].Value = item2;
+                    gridView.Rows[rIdx].Cells[cIdx].Value = item;
                     cIdx++;
                     cntIdx++;
 
@@ -321,14 +320,14 @@ namespace AlneRia.Forms.SettingForms
                     btnDown.Image = Resources.MoveDown_x;
                 }
                 if (bUserSort)
-                    lbDupliY = 220;
+                    lbDupliX = 220;
                 Label lblDuplicatedCategory = new Label()
                 {
                     Name = "lb" + gridViewIdx.ToString(),
                     Text = "",
                     ForeColor = Color.Red,
                     Tag = category.CategoryName,
-                    Location = new Point(headerX + lbDupliY, headerY + 3),
+                    Location = new Point(headerX + lbDupliX, headerY + 3),
                     Width = 150,
                     Height = 30
                 };
@@ -417,7 +416,7 @@ namespace AlneRia.Forms.SettingForms
             DateTime dt = System.DateTime.Now;
             // Clicks within 3 seconds of the last accepted save are ignored. The timer starts at
             // today's midnight, so the first click normally passes.
-            if (((TimeSpan)(dt - dtSaveTime)).TotalSeconds < 3) return;
+            if ((dt - dtSaveTime).TotalSeconds < 3) return;
 
             string duplicatedCategory = GetDuplicatedCategoryName().FirstOrDefault();
             if (!string.IsNullOrEmpty(duplicatedCategory))
@@ -495,10 +494,10 @@ namespace AlneRia.Forms.SettingForms
                 MainForm.ToastMessageShow(sender, message);
                 MainForm._mainForm.GetJinryosilInfo();
                 // Re-points MainForm._jinryosilinfo at the reloaded entry with the room's own PCID.
-                var tag = MainForm._jinryosilinfo.PCID.ToString();
-                if (!string.IsNullOrEmpty(tag) && MainForm._jinryosilList.Count > 0)
+                var pcid = MainForm._jinryosilinfo.PCID.ToString();
+                if (!string.IsNullOrEmpty(pcid) && MainForm._jinryosilList.Count > 0)
                 {
-                    MainForm._jinryosilinfo = MainForm._jinryosilList.Find(x => x.PCID == tag);
+                    MainForm._jinryosilinfo = MainForm._jinryosilList.Find(x => x.PCID == pcid);
                 }
 
                 // The rebuilt controls carry the saved names as Tags, so the old rename map no
@@ -515,10 +514,10 @@ namespace AlneRia.Forms.SettingForms
 
         private void JinryosilLoadButton_Click(object sender, EventArgs e)
         {
-            var JinryosilLoadPopup = new JinryosilLoadPopup();
-            if (JinryosilLoadPopup.ShowDialog() == DialogResult.OK)
+            var jinryosilLoadPopup = new JinryosilLoadPopup();
+            if (jinryosilLoadPopup.ShowDialog() == DialogResult.OK)
             {
-                _jinryosilInfo = JinryosilLoadPopup._updateJinryosilInfo;
+                _jinryosilInfo = jinryosilLoadPopup._updateJinryosilInfo;
                 // Takes the sort mode from the loaded room's first category. MainForm is not
                 // changed until save.
                 bUserSort = _jinryosilInfo.Categorys[0].CategoryUserSort;
@@ -601,8 +600,6 @@ namespace AlneRia.Forms.SettingForms
 
         private void buttonUp_Click(object sender, EventArgs e)
         {
-            Category innerCategory = new Category();
-
             string selectIdxVal = ((Button)sender).Name.Replace("bt_up", "");
             // The block index comes from the button name, so "bt_up3" gives 3 and that block swaps
             // with block 2.
@@ -616,8 +613,6 @@ namespace AlneRia.Forms.SettingForms
 
         private void buttonDown_Click(object sender, EventArgs e)
         {
-            Category innerCategory = new Category();
-
             string selectIdxVal = ((Button)sender).Name.Replace("bt_down", "");
             int selectIdx = Convert.ToInt32(selectIdxVal);
 
@@ -716,7 +711,7 @@ namespace AlneRia.Forms.SettingForms
         private void TmpCategoryValuChange()
         {
             Category innerCategory;
-            int LoopCnt = _jinryosilInfo.Categorys.Count;
+            int loopCount = _jinryosilInfo.Categorys.Count;
             int categoryIndex = 0;
 
             // This leaves an empty list whether the old one was null or filled. Because a new list
@@ -724,7 +719,7 @@ namespace AlneRia.Forms.SettingForms
             if (_UserSortCategorys == null || _UserSortCategorys.Count != 0)
                 _UserSortCategorys = new List<Category>();
 
-            while (categoryIndex < LoopCnt)
+            while (categoryIndex < loopCount)
             {
                 innerCategory = new Category();
                 foreach (Control ctr in pnl_Main.Controls)

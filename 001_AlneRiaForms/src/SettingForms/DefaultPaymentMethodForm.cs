@@ -43,18 +43,18 @@ namespace AlneRia.Forms.SettingForms
         {
             // Phone is the fallback whenever the registration number button is not checked,
             // including when neither button is checked.
-            IsPaymentMethodTypes isPaymentMethodTypes = IsPaymentMethodTypes.Phone;
+            IsPaymentMethodTypes type = IsPaymentMethodTypes.Phone;
             if (rdo_registration_number.Checked)
             {
-                isPaymentMethodTypes = IsPaymentMethodTypes.SSN;
+                type = IsPaymentMethodTypes.SSN;
             }
             string toast = Constants.ToastMessages.DefaultPaymentMethodSave;  
             // MergeSetting takes the whole settings object, so the choice must be written into it
             // before the call.
-            MainForm._setting.Payment.IsPaymentMethodType = isPaymentMethodTypes;
+            MainForm._setting.Payment.IsPaymentMethodType = type;
             if (MainForm._settingService.MergeSetting(MainForm._setting) == Constants.Numbers.QuerySucess)
             {
-                MainForm._setting.Payment.IsPaymentMethodType = isPaymentMethodTypes;
+                MainForm._setting.Payment.IsPaymentMethodType = type;
                 MainForm.ToastMessageShow(sender,toast);
                 // Runs only after a successful merge.
                 MainForm.GetSetting();

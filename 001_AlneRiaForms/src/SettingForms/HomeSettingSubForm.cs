@@ -91,9 +91,9 @@ namespace AlneRia.Forms.SettingForms
             foreach (JinryosilInfo info in MainForm._jinryosilList)
             {
                 //Panel
-                Panel SubPanel = new Panel();
-                SubPanel.Size = new Size(size, 40);
-                SubPanel.Location = new Point(xPos, yPos);
+                Panel subPanel = new Panel();
+                subPanel.Size = new Size(size, 40);
+                subPanel.Location = new Point(xPos, yPos);
 
                 var useColor = ColorTranslator.FromHtml("#CCD1D9");
                 if (info.IsUse == true)
@@ -129,19 +129,19 @@ namespace AlneRia.Forms.SettingForms
                 }
 
                 //jinryosilName
-                string originalNameSt = info.JinryosilName;
+                string shownName = info.JinryosilName;
 
                 // Names longer than 6 characters keep their first 6 plus "...". An 8-character
                 // name shows as 6 characters and "...". The full name is in the tooltip.
-                if(originalNameSt.Length > 6)
+                if(shownName.Length > 6)
                 {
-                    originalNameSt = originalNameSt.Substring(0,6)+"...";
+                    shownName = shownName.Substring(0,6)+"...";
                 }
 
                 //CheckBox
                 CheckBox cb = new CheckBox();
                 cb.Font = Constants.Fonts.reguler;
-                cb.Text = originalNameSt;
+                cb.Text = shownName;
                 cb.Tag = info.PCID;
                 cb.Checked = isUseInBind;
                 cb.Location = new Point(4, 12);
@@ -153,9 +153,9 @@ namespace AlneRia.Forms.SettingForms
                 cb.BringToFront();
 
                 //컨트롤 추가
-                SubPanel.Controls.Add(cb);
-                SubPanel.Controls.Add(rb);
-                pnlMain.Controls.Add(SubPanel);
+                subPanel.Controls.Add(cb);
+                subPanel.Controls.Add(rb);
+                pnlMain.Controls.Add(subPanel);
 
                 //레이아웃 변경 작업
                 count++;
@@ -220,16 +220,14 @@ namespace AlneRia.Forms.SettingForms
             {
                 // Every panel built by LoadEvent holds exactly one CheckBox, whose Tag carries the
                 // room's PCID.
-                Control control = pnl.Controls.OfType<CheckBox>().First();
+                CheckBox cb = pnl.Controls.OfType<CheckBox>().First();
 
-                if (control != null && control.Tag != null)
+                if (cb != null && cb.Tag != null)
                 {
-                    CheckBox cb = control as CheckBox;
-
                     // Only unchecked rooms are stored, as kiosk-off entries. A room left out of
                     // the list counts as connected when the form loads again, so checked rooms
                     // need no entry.
-                    if (cb != null && cb.Checked == false)
+                    if (cb.Checked == false)
                     {
                         //진료실 객체 선언
                         Jinryosil data = new Jinryosil();
@@ -269,10 +267,10 @@ namespace AlneRia.Forms.SettingForms
             if (popup.ShowDialog() == DialogResult.OK)
             {
                 //키오스크 아이디 찾아오기
-                string KioskID = popup.KioskID;
+                string kioskID = popup.KioskID;
 
                 //해당 키오스크 ID를 가지른 병원 설정 찾기
-                HomeSetting home = MainForm._homeList.Find(x => x.KioskID == KioskID);
+                HomeSetting home = MainForm._homeList.Find(x => x.KioskID == kioskID);
 
                 //예외 처리 하기(찾는 병원 설정이 없을 수도 있음)
                 if (home != null)
