@@ -100,10 +100,7 @@ public class LS4Helper
     {
         _params.Clear();
 
-        for (int i = 0; i < _returnValues.Length; i++)
-        {
-            _returnValues[i] = Characters.NullChar;
-        }
+        ClearReturnValues();
 
         // 업데이트 전 서버에 다운로드해야 할 파일이 존재하는지 리스트를 확인합니다.
         _params.Append($"[Update:item_code={Programs.LiveServiceItemCode};ref_down=1;]");
@@ -171,12 +168,7 @@ public class LS4Helper
     {
         _params.Clear();
 
-        // Filling the buffer with '\0' means the later Trim removes everything except the new
-        // reply.
-        for (int i = 0; i < _returnValues.Length; i++)
-        {
-            _returnValues[i] = Characters.NullChar;
-        }
+        ClearReturnValues();
 
         // "?" is a placeholder that is replaced below with the version read from the registry.
         _params.Append(
@@ -193,10 +185,7 @@ public class LS4Helper
                                        7) /* Version 값의 길이(서버에서 주는 값의 시작 ~ 마지막 '.'기호 앞까지의 길이) */);
 
         // The buffer is refilled so the version reply does not mix into the path list.
-        for (int i = 0; i < _returnValues.Length; i++)
-        {
-            _returnValues[i] = Characters.NullChar;
-        }
+        ClearReturnValues();
 
         // 서버에서 받아온 리스트 정보를 업데이트 툴의 경로로 변환시킵니다.
         int returnCode = SendMessageAutomation(LiveServiceCommand.GetUpdatableFilePaths,
@@ -217,10 +206,7 @@ public class LS4Helper
     {
         _params.Clear();
 
-        for (int i = 0; i < _returnValues.Length; i++)
-        {
-            _returnValues[i] = Characters.NullChar;
-        }
+        ClearReturnValues();
 
         // Together these appends build
         // "[Result:item_code=14;run_version=<ver>;result_code=<code>;]".
@@ -236,6 +222,17 @@ public class LS4Helper
         // LS 동적 라이브러리 SendMessageAutomation 함수 호출
         return SendMessageAutomation(LiveServiceCommand.ReportResultsToServer,
                                      Convert.ToString(_params), _returnValues);
+    }
+
+    /// <summary>
+    /// Fills the reply buffer with '\0', so the Trim after the next call keeps only its reply.
+    /// </summary>
+    private static void ClearReturnValues()
+    {
+        for (int i = 0; i < _returnValues.Length; i++)
+        {
+            _returnValues[i] = Characters.NullChar;
+        }
     }
 
     /// <summary>
